@@ -1,0 +1,264 @@
+using DevExpress.XtraBars.Navigation;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTabbedMdi;
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace App
+{
+    public sealed partial class MainWindow : DevExpress.XtraEditors.XtraForm
+    {
+        public static string ApiBaseUrl;
+        public static string ApiToken;
+        public static string UserName;
+        public static string UserRole;
+        public static string DatabaseName;
+        public static string ServerAddress;
+        public static string SecretKey = string.Empty;
+        public static string SessionToken = string.Empty;
+        public static string RefreshToken = string.Empty;
+        public static string LastError = string.Empty;
+        public static string LastMessage = string.Empty;
+        public static int RetryCount = ResourceLoader.bjk(3968);
+        public static int TimeoutSeconds = ResourceLoader.bjk(3972);
+        public static string LogFile = TextResources.bll(219);
+        public static bool IsDebugBuild = ResourceLoader.bjk(3976) != 0;
+        private int counter;
+        private string firstText;
+        private string secondText;
+        private string pendingText;
+        private IContainer components;
+        private AccordionControl accordionControl;
+        private XtraTabbedMdiManager tabbedMdiManager;
+        private AccordionControlElement accordionElement1;
+        private AccordionControlElement accordionElement2;
+        private AccordionControlElement accordionElement3;
+        private AccordionControlElement accordionElement4;
+        private AccordionControlSeparator accordionSeparator1;
+        private AccordionControlElement accordionElement5;
+        private AccordionControlElement accordionElement6;
+        private AccordionControlElement accordionElement7;
+        private AccordionControlElement accordionElement8;
+        private PanelControl panelControl;
+        private AccordionControlElement accordionElement9;
+        private AccordionControlElement accordionElement10;
+        private Timer firstTimer;
+        private AccordionControlElement accordionElement11;
+        private AccordionControlSeparator accordionSeparator2;
+        private AccordionControlSeparator accordionSeparator3;
+        private AccordionControlSeparator accordionSeparator4;
+        public AccordionControlElement DashboardItem;
+        private AccordionControlElement accordionElement12;
+        private AccordionControlElement accordionElement13;
+        private AccordionControlElement accordionElement14;
+        private AccordionControlElement accordionElement15;
+        private AccordionControlElement accordionElement16;
+        public AccordionControlElement ExportItem;
+        private AccordionControlElement accordionElement17;
+        private AccordionControlElement accordionElement18;
+        private AccordionControlElement accordionElement19;
+        private AccordionControlElement accordionElement20;
+        private AccordionControlSeparator accordionSeparator5;
+        private PictureEdit pictureEdit;
+        private Timer secondTimer;
+        private AccordionControlElement accordionElement21;
+        private AccordionControlElement accordionElement22;
+        private AccordionControlSeparator accordionSeparator6;
+        private AccordionControlElement accordionElement23;
+        private AccordionControlElement accordionElement24;
+        private AccordionControlElement accordionElement25;
+        private Timer thirdTimer;
+        public MainWindow()
+        {
+            this.counter = ResourceLoader.bjk(3960);
+            this.firstText = TextResources.bll(219);
+            this.secondText = TextResources.bll(13153);
+            this.pendingText = TextResources.bll(222);
+            this.components = ComponentContainer091.Container;
+            bfn();
+            StaticHolder366.gfm(ResourceLoader.bjk(3964) != 0);
+            bfj(StringHolder020.Text);
+            SingletonHolder285.ecg(this, StaticHolder147.fbk(EndpointStrings.BaseUrl, TextResources.bll(1948), EndpointStrings.ApiPath));
+        }
+        static MainWindow()
+        {
+            ApiBaseUrl = StaticHolder174.fdm(SecretKey, TextResources.bll(3701));
+            ApiToken = StaticHolder174.fdm(SecretKey, TextResources.bll(3724));
+            UserName = StaticHolder174.fdm(SecretKey, TextResources.bll(3751));
+            UserRole = StaticHolder174.fdm(SecretKey, TextResources.bll(3778));
+            DatabaseName = StaticHolder174.fdm(SecretKey, TextResources.bll(3811));
+            ServerAddress = StaticHolder174.fdm(SecretKey, TextResources.bll(3848));
+        }
+
+        private sealed partial class AsyncHandlerState : IAsyncStateMachine
+        {
+            public int State;
+            public AsyncVoidMethodBuilder Builder;
+            public object Sender;
+            public EventArgs Args;
+            public MainWindow Owner;
+            private StatusForm statusForm;
+            private SimpleGridForm firstGridForm;
+            private SimpleGridForm secondGridForm;
+            private IEnumerator formEnumerator;
+            private Form openForm;
+            private SimpleGridForm thirdGridForm;
+            private TaskAwaiter pendingAwaiter;
+
+            public AsyncHandlerState() { }
+
+            [DebuggerHidden]
+            void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine)
+            {
+                try
+                {
+                }
+                catch (Exception ex)
+                {
+                    ag.bqh(ex, this, stateMachine);
+                    throw;
+                }
+            }
+        }
+        private sealed class AsyncInitializer : IAsyncStateMachine
+        {
+            public int State;
+            public AsyncTaskMethodBuilder Builder;
+            public MainWindow Owner;
+            private TaskAwaiter pendingAwaiter;
+
+            public AsyncInitializer() { }
+
+            void IAsyncStateMachine.MoveNext()
+            {
+                int num = this.State;
+                TaskAwaiter awaiter;
+                try
+                {
+                    if (num != 0)
+                    {
+                        awaiter = SingletonHolder004.fqz(BrushHolder.flw(new Action(this.Owner.bfo)));
+                        if (!SpacingHolder.fpm(ref awaiter))
+                        {
+                            num = (this.State = ResourceLoader.bjk(62456));
+                            this.pendingAwaiter = awaiter;
+                            AsyncInitializer stateMachine = this;
+                            this.Builder.AwaitUnsafeOnCompleted(ref awaiter, ref stateMachine);
+                            return;
+                        }
+                    }
+                    else
+                    {
+                        awaiter = this.pendingAwaiter;
+                        aig.fue(ref this.pendingAwaiter);
+                        num = (this.State = ResourceLoader.bjk(62460));
+                    }
+                    SingletonHolder092.gwk(ref awaiter);
+                }
+                catch (Exception exception)
+                {
+                    this.State = ResourceLoader.bjk(62464);
+                    SingletonHolder076.ghk(ref this.Builder, exception);
+                    return;
+                }
+                this.State = ResourceLoader.bjk(62468);
+                CursorHolder.fmq(ref this.Builder);
+            }
+
+            [DebuggerHidden]
+            void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine)
+            {
+                try
+                {
+                }
+                catch (Exception ex)
+                {
+                    ag.bqh(ex, this, stateMachine);
+                    throw;
+                }
+            }
+        }
+        private sealed class AsyncStartupChecker : IAsyncStateMachine
+        {
+            public int State;
+            public AsyncVoidMethodBuilder Builder;
+            public object Sender;
+            public EventArgs Args;
+            public MainWindow Owner;
+            private av window;
+            private TaskAwaiter pendingAwaiter;
+
+            public AsyncStartupChecker() { }
+
+            void IAsyncStateMachine.MoveNext()
+            {
+                int num = this.State;
+                TaskAwaiter awaiter;
+                try
+                {
+                    bool resumed = num == 0;
+                    if (resumed || ax.bud())
+                    {
+                        if (resumed || SingletonHolder301.edm(this.Owner.pendingText, TextResources.bll(219)))
+                        {
+                            if (resumed)
+                            {
+                                awaiter = this.pendingAwaiter;
+                                aig.fue(ref this.pendingAwaiter);
+                                num = (this.State = ResourceLoader.bjk(62476));
+                            }
+                            else
+                            {
+                                awaiter = SingletonHolder004.fqz(this.Owner.gyg());
+                                if (!SpacingHolder.fpm(ref awaiter))
+                                {
+                                    num = (this.State = ResourceLoader.bjk(62472));
+                                    this.pendingAwaiter = awaiter;
+                                    AsyncStartupChecker stateMachine = this;
+                                    this.Builder.AwaitUnsafeOnCompleted(ref awaiter, ref stateMachine);
+                                    return;
+                                }
+                            }
+                            SingletonHolder092.gwk(ref awaiter);
+                        }
+                        if (SingletonHolder159.dsm(this.Owner.pendingText, TextResources.bll(219)))
+                        {
+                            this.window = new av();
+                            StaticHolder401.gjg(this.window);
+                            this.window = AvSettingsHolder.fnr;
+                        }
+                    }
+                    else
+                    {
+                        SingletonHolder347.ehc(TextResources.bll(157144), TextResources.bll(453), (MessageBoxButtons)ResourceLoader.bjk(62480), (MessageBoxIcon)ResourceLoader.bjk(62484));
+                    }
+                }
+                catch (Exception exception)
+                {
+                    this.State = ResourceLoader.bjk(62488);
+                    SingletonHolder018.fsu(ref this.Builder, exception);
+                    return;
+                }
+                this.State = ResourceLoader.bjk(62492);
+                SingletonHolder006.frh(ref this.Builder);
+            }
+
+            [DebuggerHidden]
+            void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine)
+            {
+                try
+                {
+                }
+                catch (Exception ex)
+                {
+                    ag.bqh(ex, this, stateMachine);
+                    throw;
+                }
+            }
+        }
+    }
+}

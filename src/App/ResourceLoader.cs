@@ -1,0 +1,25 @@
+using System;
+
+namespace App
+{
+    internal sealed partial class ResourceLoader
+    {
+        internal static readonly byte[] EmbeddedData;
+        internal readonly int DataOffset;
+        internal readonly int DataLength;
+        static ResourceLoader()
+        {
+            if ((object)ResourceLoader.EmbeddedData == null)
+            {
+                string text = "SEVZxZ4l";
+                byte[] array = Convert.FromBase64String(text);
+                text = System.Text.Encoding.UTF8.GetString(array, 0, array.Length);
+                System.Reflection.Assembly executingAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+                System.IO.Stream manifestResourceStream = executingAssembly.GetManifestResourceStream(text);
+                ResourceLoader.EmbeddedData = ak.brz(97L, manifestResourceStream);
+            }
+        }
+
+        public ResourceLoader() { }
+    }
+}

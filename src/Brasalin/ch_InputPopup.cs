@@ -1,0 +1,130 @@
+#pragma warning disable CS0162
+using MySql.Data.MySqlClient;
+using System;
+using System.Data;
+
+namespace App
+{
+
+    public sealed partial class SearchCriteriaForm : DevExpress.XtraEditors.XtraForm
+    {
+        private MySqlDataAdapter dataAdapter;
+        private DataTable dataTable;
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraLayout.LayoutControl layoutControl2;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
+        private DevExpress.XtraGrid.GridControl gridControl1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraEditors.TextEdit textEdit1;
+        private DevExpress.XtraEditors.TextEdit textEdit2;
+        private DevExpress.XtraEditors.TextEdit textEdit3;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
+        private DevExpress.XtraEditors.TextEdit textEdit4;
+        private DevExpress.XtraEditors.TextEdit textEdit5;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
+        private DevExpress.XtraEditors.TextEdit textEdit6;
+        private DevExpress.XtraEditors.TextEdit textEdit7;
+        private DevExpress.XtraEditors.TextEdit textEdit8;
+        private DevExpress.XtraEditors.TextEdit textEdit9;
+        private DevExpress.XtraEditors.TextEdit textEdit10;
+        private DevExpress.XtraEditors.SpinEdit spinEdit1;
+        private DevExpress.XtraEditors.TextEdit textEdit11;
+        private DevExpress.XtraEditors.CheckEdit checkEdit1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup3;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem9;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem10;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem11;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem12;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup4;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem13;
+        private DevExpress.XtraEditors.DateEdit dateEdit1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem14;
+        private DevExpress.XtraEditors.DateEdit dateEdit2;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem15;
+        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem16;
+        private DevExpress.XtraEditors.TimeEdit timeEdit1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem17;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup5;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup6;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup7;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem18;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem19;
+        private DevExpress.XtraEditors.SimpleButton simpleButton1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem20;
+        private DevExpress.XtraEditors.SimpleButton simpleButton2;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem21;
+        private DevExpress.XtraEditors.SimpleButton simpleButton3;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem22;
+        private DevExpress.XtraEditors.SimpleButton simpleButton4;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem23;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup8;
+        private DevExpress.XtraEditors.TextEdit textEdit12;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem24;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup9;
+        private DevExpress.XtraEditors.SimpleButton simpleButton5;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem25;
+        private DevExpress.XtraEditors.SimpleButton simpleButton6;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem26;
+        private DevExpress.XtraEditors.SimpleButton simpleButton7;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem27;
+        private DevExpress.XtraEditors.SpinEdit spinEdit2;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem28;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem29;
+        private DevExpress.XtraEditors.TextEdit textEdit13;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem30;
+        public DevExpress.XtraEditors.ComboBoxEdit typeCombo;
+        public DevExpress.XtraEditors.SearchLookUpEdit ownerLookup;
+        private DevExpress.XtraEditors.TextEdit textEdit14;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem31;
+
+        string gridLayoutKey = StaticHolder174.fdm(StaticHolder006.eqk(), TextResources.bll(142071));
+        #region -> Properties
+
+        public string ownerName = String.Empty;
+        public string ownerCode = String.Empty;
+        string defaultText = StringHolder020.Text;
+        string filterText = String.Empty;
+        string firstFilter = "";
+        string secondFilter = "";
+        public int pageSize = ResourceLoader.bjk(42544);
+        public string selectedValue = "";
+        public string searchCaption = "";
+        double firstAmount = ResourceLoader.gyk(42548);
+        double secondAmount = ResourceLoader.gyk(42556);
+        double thirdAmount = ResourceLoader.gyk(42564);
+
+        #endregion
+
+        private System.ComponentModel.IContainer components = ComponentContainer091.Container;
+
+        public SearchCriteriaForm()
+        {
+            BuildLayout();
+
+            StaticHolder361.gfc(gridView1, gridLayoutKey, SingletonHolder127.dqa());
+
+            int blankIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(comboBoxEdit1)), "");
+            int prepaymentIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(comboBoxEdit1)), "Ön Ödeme");
+            int saleIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(comboBoxEdit1)), "Satış");
+            int maturityIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(comboBoxEdit1)), "Vade Farkı");
+
+            InstanceHolder069.gtv(comboBoxEdit1, ResourceLoader.bjk(42572));
+
+            int blankStatusIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(typeCombo)), "");
+            int receivedIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(typeCombo)), "Teslim Alındı");
+            int deliveredIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(typeCombo)), "Teslim Edildi");
+            int lostIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(typeCombo)), "Kayıpta");
+
+            InstanceHolder069.gtv(typeCombo, ResourceLoader.bjk(42576));
+        }
+    }
+}

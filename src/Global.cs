@@ -1,0 +1,9 @@
+using System;
+
+namespace App
+{
+    internal class AssemblyInfoAttribute : System.Attribute
+    {
+        public AssemblyInfoAttribute(string str) { }
+    }
+}

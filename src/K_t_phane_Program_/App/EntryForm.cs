@@ -1,0 +1,173 @@
+using System;
+
+using System.Threading.Tasks;
+
+using System.Windows.Forms;
+
+namespace App
+
+{
+
+    public sealed partial class EntryForm : DevExpress.XtraEditors.XtraForm
+
+    {
+
+        string primaryText = string.Empty;
+
+        string secondaryText = string.Empty;
+
+        public static string FirstStoredText = string.Empty;
+
+        public static string SecondStoredText = string.Empty;
+
+        public static string ThirdStoredText = string.Empty;
+
+        public static string FourthStoredText = string.Empty;
+
+        public static string FifthStoredText = string.Empty;
+
+        public static string SixthStoredText = string.Empty;
+
+        public static string SeventhStoredText = string.Empty;
+
+        OpenFileDialog openFileDialog = new OpenFileDialog();
+
+        private System.ComponentModel.IContainer components;
+
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+
+        private DevExpress.XtraEditors.TextEdit textEdit1;
+
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+
+        private DevExpress.XtraEditors.TextEdit textEdit2;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
+
+        private DevExpress.XtraEditors.TextEdit textEdit3;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
+
+        private DevExpress.XtraEditors.TextEdit textEdit4;
+
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
+
+        private DevExpress.XtraEditors.TextEdit textEdit5;
+
+        private DevExpress.XtraEditors.TextEdit textEdit6;
+
+        private DevExpress.XtraEditors.TextEdit textEdit7;
+
+        private DevExpress.XtraEditors.SimpleButton simpleButton1;
+
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup3;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
+
+        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit1;
+
+        private DevExpress.XtraEditors.ButtonEdit buttonEdit1;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem9;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem10;
+
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem11;
+
+        private DevExpress.XtraEditors.TextEdit textEdit8;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem12;
+
+        private DevExpress.XtraEditors.SimpleButton simpleButton2;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem13;
+
+        private DevExpress.XtraEditors.SimpleButton simpleButton3;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem14;
+
+        public EntryForm()
+
+        {
+
+            components = ComponentContainer091.Container;
+
+            StaticHolder366.SetFlag(ResourceLoader.ReadInt(16300) != 0);
+
+            InitializeComponent();
+
+            PrepareForm();
+
+            SingletonHolder285.SetText(textEdit1, FirstStoredText);
+
+            SingletonHolder285.SetText(textEdit4, FourthStoredText);
+
+            SingletonHolder285.SetText(textEdit2, SecondStoredText);
+
+            SingletonHolder285.SetText(textEdit3, ThirdStoredText);
+
+            SingletonHolder285.SetText(textEdit5, FifthStoredText);
+
+            SingletonHolder285.SetText(textEdit6, SixthStoredText);
+
+            SingletonHolder285.SetText(textEdit7, SeventhStoredText);
+        }
+
+        private async void simpleButton2_Click(object sender, EventArgs e)
+
+        {
+
+            await StartAsync();
+        }
+
+        private async Task StartAsync()
+
+        {
+
+            try
+
+            {
+
+                await BrushHolder.Run(new Action(RunEntry));
+            }
+
+            catch (Exception ex)
+
+            {
+
+                SingletonHolder347.ShowMessage(TextResources.Get(672), TextResources.Get(453), MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                ErrorLog.Write(ex);
+            }
+        }
+    }
+
+    public sealed class TextValues
+
+    {
+        public static string ValueOne = string.Empty;
+
+        public static string ValueTwo = string.Empty;
+
+        public static string ValueThree = string.Empty;
+
+        public static string ValueFour = string.Empty;
+
+        public TextValues()
+
+        {
+        }
+    }
+}

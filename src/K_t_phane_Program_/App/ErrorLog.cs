@@ -1,0 +1,15 @@
+namespace App
+
+{
+    internal sealed partial class ErrorLog
+
+    {
+
+        public static string LastMessage = "";
+
+        public ErrorLog()
+
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace App
+
+{
+    internal sealed class SharedState
+
+    {
+
+        public static string currentValue;
+
+        public SharedState()
+
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace App
+
+{
+    internal sealed class StringValues
+
+    {
+
+        public static string PrimaryValue;
+
+        public static string SecondaryValue;
+
+        public StringValues()
+
+        {
+        }
+    }
+}
