@@ -18,5 +18,17 @@ namespace App
         }
 
         public AssemblyLoader() { }
+
+        // Resolves a requested library, then a requested program, from the program's folder.
+        static Assembly bam(object sender, ResolveEventArgs args) { return Resolve(args.Name, ".dll"); }
+        static Assembly bal(object sender, ResolveEventArgs args) { return Resolve(args.Name, ".exe"); }
+
+        static string bal(Assembly assembly) { return assembly.FullName; }
+
+        static Assembly Resolve(string name, string extension)
+        {
+            string path = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, new AssemblyName(name).Name + extension);
+            return System.IO.File.Exists(path) ? Assembly.LoadFrom(path) : null;
+        }
     }
 }

@@ -68,5 +68,24 @@ namespace App
             biq();
             SingletonHolder277.ebq(gridControl);
         }
+
+        private void bio()
+        {
+            ax.BindAccounts(firstLookUp);
+            ax.BindAccounts(secondLookUp);
+        }
+
+        private void bip()
+        {
+            startDate = ax.MonthStart();
+            endDate = startDate.AddMonths(1);
+        }
+
+        // The cash movements of the chosen payment type (the first item: all) and account.
+        private void biq()
+        {
+            string odeme = paymentTypeCombo.SelectedIndex > 0 ? (string)paymentTypeCombo.SelectedItem : null;
+            gridControl.DataSource = ax.Movements(startDate, endDate, checkEdit.Checked, null, odeme, firstLookUp.EditValue, textEdit.Text);
+        }
     }
 }

@@ -6,6 +6,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace App
@@ -94,6 +95,57 @@ namespace App
             ServerAddress = StaticHolder174.fdm(SecretKey, TextResources.bll(3848));
         }
 
+        // Shows the accordion elements whose text contains the filter, all for an empty one.
+        private void bfj(string filter)
+        {
+            foreach (AccordionControlElementBase element in accordionControl.Elements)
+            {
+                AccordionControlElement item = element as AccordionControlElement;
+                if (item != null) item.Visible = item.Text.IndexOf(filter, StringComparison.CurrentCultureIgnoreCase) >= 0;
+            }
+        }
+
+        // Runs on the pool: marks an empty accounts table, for the startup check to open the notes.
+        private void bfo()
+        {
+            if (Convert.ToInt64(ax.Query("SELECT COUNT(*) FROM cari").Rows[0][0]) == 0) this.pendingText = TextResources.bll(219);
+        }
+
+        [AsyncStateMachine(typeof(AsyncInitializer))]
+        private Task gyg()
+        {
+            AsyncInitializer stateMachine = new AsyncInitializer();
+            stateMachine.Owner = this;
+            stateMachine.Builder = AsyncTaskMethodBuilder.Create();
+            stateMachine.State = -1;
+            stateMachine.Builder.Start(ref stateMachine);
+            return stateMachine.Builder.Task;
+        }
+
+        [AsyncStateMachine(typeof(AsyncStartupChecker))]
+        private void MainWindow_Shown(object sender, EventArgs e)
+        {
+            AsyncStartupChecker stateMachine = new AsyncStartupChecker();
+            stateMachine.Sender = sender;
+            stateMachine.Args = e;
+            stateMachine.Owner = this;
+            stateMachine.Builder = AsyncVoidMethodBuilder.Create();
+            stateMachine.State = -1;
+            stateMachine.Builder.Start(ref stateMachine);
+        }
+
+        [AsyncStateMachine(typeof(AsyncHandlerState))]
+        private void accordionElement_Click(object sender, EventArgs e)
+        {
+            AsyncHandlerState stateMachine = new AsyncHandlerState();
+            stateMachine.Sender = sender;
+            stateMachine.Args = e;
+            stateMachine.Owner = this;
+            stateMachine.Builder = AsyncVoidMethodBuilder.Create();
+            stateMachine.State = -1;
+            stateMachine.Builder.Start(ref stateMachine);
+        }
+
         private sealed partial class AsyncHandlerState : IAsyncStateMachine
         {
             public int State;
@@ -110,6 +162,83 @@ namespace App
             private TaskAwaiter pendingAwaiter;
 
             public AsyncHandlerState() { }
+
+            void IAsyncStateMachine.MoveNext()
+            {
+                int num = this.State;
+                TaskAwaiter awaiter;
+                try
+                {
+                    if (num != 0)
+                    {
+                        this.statusForm = new StatusForm();
+                        this.statusForm.Message = ((AccordionControlElement)this.Sender).Text + " açılıyor...";
+                        this.statusForm.Show();
+                        awaiter = SingletonHolder004.fqz(Task.Delay(100));
+                        if (!SpacingHolder.fpm(ref awaiter))
+                        {
+                            num = (this.State = ResourceLoader.bjk(62472));
+                            this.pendingAwaiter = awaiter;
+                            AsyncHandlerState stateMachine = this;
+                            this.Builder.AwaitUnsafeOnCompleted(ref awaiter, ref stateMachine);
+                            return;
+                        }
+                    }
+                    else
+                    {
+                        awaiter = this.pendingAwaiter;
+                        aig.fue(ref this.pendingAwaiter);
+                        num = (this.State = ResourceLoader.bjk(62476));
+                    }
+                    SingletonHolder092.gwk(ref awaiter);
+                    this.openForm = null;
+                    this.formEnumerator = Application.OpenForms.GetEnumerator();
+                    while (this.openForm == null && this.formEnumerator.MoveNext())
+                    {
+                        Form form = (Form)this.formEnumerator.Current;
+                        if (form.Tag == this.Sender) this.openForm = form;
+                    }
+                    if (this.openForm != null)
+                    {
+                        this.openForm.Activate();
+                    }
+                    else
+                    {
+                        if (this.Sender == this.Owner.accordionElement1)
+                        {
+                            this.firstGridForm = new SimpleGridForm { firstText = "Tedarikçi", secondText = "Tedarikçiler" };
+                            this.openForm = this.firstGridForm;
+                        }
+                        else if (this.Sender == this.Owner.accordionElement2)
+                        {
+                            this.secondGridForm = new SimpleGridForm { firstText = "Müşteri", secondText = "Müşteriler" };
+                            this.openForm = this.secondGridForm;
+                        }
+                        else if (this.Sender == this.Owner.accordionElement3)
+                        {
+                            this.thirdGridForm = new SimpleGridForm { secondText = "Cari Hesaplar" };
+                            this.openForm = this.thirdGridForm;
+                        }
+                        else
+                        {
+                            this.openForm = this.Owner.screens[this.Sender]();
+                        }
+                        this.openForm.Tag = this.Sender;
+                        if (this.openForm is ButtonBarForm) this.openForm.TopMost = true;
+                        else this.openForm.MdiParent = this.Owner;
+                        this.openForm.Show();
+                    }
+                    SingletonHolder186.dup(this.statusForm);
+                }
+                catch (Exception exception)
+                {
+                    this.State = ResourceLoader.bjk(62488);
+                    SingletonHolder018.fsu(ref this.Builder, exception);
+                    return;
+                }
+                this.State = ResourceLoader.bjk(62492);
+                SingletonHolder006.frh(ref this.Builder);
+            }
 
             [DebuggerHidden]
             void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine)
@@ -229,7 +358,7 @@ namespace App
                         {
                             this.window = new av();
                             StaticHolder401.gjg(this.window);
-                            this.window = AvSettingsHolder.fnr;
+                            this.window = AvSettingsHolder.Value;
                         }
                     }
                     else

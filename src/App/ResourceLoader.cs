@@ -21,5 +21,9 @@ namespace App
         }
 
         public ResourceLoader() { }
+
+        internal static int bjk(int offset) { return BitConverter.ToInt32(EmbeddedData, offset); }
+        internal static int ReadInt(int offset) { return bjk(offset); }
+        internal static double gyk(int offset) { return BitConverter.ToDouble(EmbeddedData, offset); }
     }
 }

@@ -63,6 +63,18 @@ namespace App
             LoadData();
             SingletonHolder277.ebq(gridControl1);
         }
+
+        private void BindFilters()
+        {
+            ax.BindAccounts(searchLookUpEdit1);
+            startDate = ax.MonthStart();
+            endDate = startDate.AddMonths(1);
+        }
+
+        private void LoadData()
+        {
+            gridControl1.DataSource = ax.Movements(startDate, endDate, checkEdit1.Checked, (string)comboBoxEdit1.SelectedItem, null, searchLookUpEdit1.EditValue, textEdit1.Text);
+        }
     }
 }
 #pragma warning restore CS0219,CS0162

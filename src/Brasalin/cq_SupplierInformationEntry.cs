@@ -27,5 +27,13 @@ namespace App
 
             SingletonHolder277.ebq(searchText);
         }
+
+        // The accounts of the opener's type (all when none is set), narrowed by the name typed in searchText.
+        private void BindGrid()
+        {
+            SingletonHolder285.SetText(this, secondText);
+            gridControl1.DataSource = ax.Query("SELECT id, kod, ad, tur FROM cari WHERE (@tur = '' OR tur = @tur) AND ad LIKE @ad ORDER BY ad",
+                "@tur", firstText, "@ad", "%" + searchText.Text + "%");
+        }
     }
 }

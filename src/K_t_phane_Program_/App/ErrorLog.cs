@@ -11,5 +11,13 @@ namespace App
 
         {
         }
+
+        public static string FilePath { get { return System.IO.Path.Combine(StaticHolder006.eqk(), "CALVAZA.log"); } }
+
+        public static void Write(System.Exception ex)
+
+        {
+            System.IO.File.AppendAllText(FilePath, System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + LastMessage + " " + ex + System.Environment.NewLine);
+        }
     }
 }

@@ -1,0 +1,18 @@
+-- CALVAZA's schema: the accounts (cari) and the cash movements (kasa).
+CREATE TABLE IF NOT EXISTS cari (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  kod VARCHAR(20) NOT NULL,
+  ad VARCHAR(100) NOT NULL,
+  tur VARCHAR(20) NOT NULL
+) DEFAULT CHARSET = utf8mb4;
+
+CREATE TABLE IF NOT EXISTS kasa (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  tarih DATETIME NOT NULL,
+  tur VARCHAR(30) NOT NULL,
+  odeme VARCHAR(30) NOT NULL,
+  cari_id INT NULL,
+  tutar DECIMAL(12, 2) NOT NULL,
+  aciklama VARCHAR(255) NULL,
+  FOREIGN KEY (cari_id) REFERENCES cari (id)
+) DEFAULT CHARSET = utf8mb4;

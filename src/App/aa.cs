@@ -1,0 +1,4 @@
+namespace App
+{
+    internal sealed class aa { }
+}

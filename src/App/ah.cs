@@ -1,0 +1,10 @@
+namespace App
+{
+    // The program's notes, shown by NotesPanel.
+    internal sealed class ah
+    {
+        internal static string brj = "CALVAZA ile cari hesaplarınızı ve kasa hareketlerinizi izleyebilirsiniz.\r\n\r\n"
+            + "Veritabanında henüz cari hesap yok. Hesaplar eklendikten sonra Tedarikçiler, Müşteriler ve Cari Hesaplar listeleri dolar.\r\n\r\n"
+            + "Bağlantı ayarları Bağlantı Ayarları ekranından değiştirilebilir.";
+    }
+}

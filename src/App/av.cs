@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+
+namespace App
+{
+    // The notes dialog that the startup check opens while the accounts table is empty.
+    internal sealed class av : DevExpress.XtraEditors.XtraForm
+    {
+        public av()
+        {
+            Text = EndpointStrings.BaseUrl;
+            StartPosition = FormStartPosition.CenterParent;
+            Size = new System.Drawing.Size(520, 360);
+            Controls.Add(new NotesPanel { Dock = DockStyle.Fill });
+        }
+    }
+}
