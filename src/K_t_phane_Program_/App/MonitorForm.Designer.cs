@@ -6,6 +6,12 @@ namespace App
 {
     public sealed partial class MonitorForm
     {
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) this.doUpdate.Dispose();
+            base.Dispose(disposing);
+        }
+
         private void InitializeComponent()
         {
             this.statusLabel = new LabelControl { Dock = DockStyle.Top, Padding = new Padding(12) };

@@ -6,6 +6,12 @@ namespace App
 {
     public sealed partial class StatusForm
     {
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) this.checkTimer.Dispose();
+            base.Dispose(disposing);
+        }
+
         private void InitializeComponent()
         {
             this.labelControl1 = new LabelControl { Dock = DockStyle.Fill, AutoSize = false, TextAlign = System.Drawing.ContentAlignment.MiddleCenter };
