@@ -78,6 +78,16 @@ namespace CALVAZA.Tests
             timer.Start();
         }
 
+        // Clicks a control as the mouse does: posts the button press and release to the message queue (Mono's XplatUI).
+        public static void Click(Control control)
+        {
+            Type xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+            Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+            MethodInfo post = xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+            post.Invoke(null, new object[] { control.Handle, Enum.ToObject(msg, 0x201), (IntPtr)1, (IntPtr)0x00050005 });
+            post.Invoke(null, new object[] { control.Handle, Enum.ToObject(msg, 0x202), IntPtr.Zero, (IntPtr)0x00050005 });
+        }
+
         public static T Get<T>(object owner, string name)
         {
             Type type = owner.GetType();
