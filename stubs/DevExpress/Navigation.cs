@@ -69,11 +69,8 @@ namespace DevExpress.XtraTabbedMdi
             {
                 mdiParent = value;
                 mdiParent.IsMdiContainer = true;
-                mdiParent.MdiChildActivate += (s, e) =>
-                {
-                    Form child = mdiParent.ActiveMdiChild;
-                    if (child != null && child.WindowState != FormWindowState.Maximized) child.WindowState = FormWindowState.Maximized;
-                };
+                foreach (Control control in mdiParent.Controls)
+                    if (control is MdiClient) control.ControlAdded += (s, e) => ((Form)e.Control).WindowState = FormWindowState.Maximized;
             }
         }
     }
