@@ -61,8 +61,8 @@ namespace CALVAZA.Tests
 
         static readonly System.Collections.Generic.List<System.Windows.Forms.Timer> timers = new System.Collections.Generic.List<System.Windows.Forms.Timer>();
 
-        // Closes the first open form that matches, from a timer, so that a modal loop gets its form closed.
-        public static void CloseWhenOpen(Func<Form, bool> match, Action<Form> seen = null)
+        // Hands the first open form that matches to seen, from a timer, so that a modal loop gets its form closed.
+        public static void CloseWhenOpen(Func<Form, bool> match, Action<Form> seen)
         {
             Form found = null;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -73,7 +73,7 @@ namespace CALVAZA.Tests
                 if (form == null || found != null) return;
                 found = form;
                 timer.Stop();
-                if (seen != null) seen(form); else form.Close();
+                seen(form);
             };
             timer.Start();
         }
