@@ -38,6 +38,9 @@ namespace CALVAZA.Tests
                     Ui.PumpUntil(() => false, 300);
                 }
                 Assert.Equal("13", field.Text);
+                WndProc(Ui.Get<KeyedButton>(keypad, "keyedButton9"), 0x203, 0x00050005);
+                Ui.PumpUntil(() => false, 300);
+                Assert.Equal("131", field.Text);
                 Assert.True(field.Focused);
                 Assert.Same(window, Form.ActiveForm);
             });

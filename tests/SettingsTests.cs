@@ -58,8 +58,13 @@ namespace CALVAZA.Tests
             Ui.Run(() =>
             {
                 Ui.CloseWhenOpen(f => f.Text == "Hata", f => { message = Ui.Get<string>(f, "msgbox_text"); f.Close(); });
-                Entry("localhost", "wrong", "");
+                EntryForm form = Entry("localhost", "calvaza", "");
+                LabelControl result = Ui.Get<LabelControl>(form, "labelControl1");
+                Assert.True(Ui.PumpUntil(() => result.Text.Length > 0));
+                Ui.Get<TextEdit>(form, "textEdit4").Text = "wrong";
+                Ui.Get<SimpleButton>(form, "simpleButton2").PerformClick();
                 Assert.True(Ui.PumpUntil(() => message != null));
+                Assert.Equal("", result.Text);
             });
             Assert.Contains(TextResources.Get(672), message);
             Assert.Equal(connection[3], MainWindow.ApiToken);
@@ -95,6 +100,7 @@ namespace CALVAZA.Tests
                 MonitorForm form = Monitor("127.0.0.2", f => LogLines() > lines);
                 Assert.Contains("ulaşılamıyor", Ui.Get<LabelControl>(form, "statusLabel").Text);
                 Assert.True(form.Visible);
+                Assert.True(Ui.Get<Timer>(form, "doUpdate").Enabled);
                 form = Monitor("", f => f.IsDisposed);
                 Assert.True(form.IsDisposed);
             });

@@ -14,7 +14,8 @@ namespace App
 
         protected override void WndProc(ref System.Windows.Forms.Message m)
         {
-            if (SingletonHolder443.eos(ref m) == customMessageId)
+            // A quick second press comes as WM_LBUTTONDBLCLK (0x203), not as a second press.
+            if (SingletonHolder443.eos(ref m) == customMessageId || SingletonHolder443.eos(ref m) == 0x203)
             {
                 StaticHolder220.fha(InstanceHolder003.gof(this));
             }

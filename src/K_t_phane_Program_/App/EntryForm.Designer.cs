@@ -46,9 +46,10 @@ namespace App
             }
         }
 
-        // Runs on the pool: tries the entered connection, then keeps the texts and makes the connection the one in use.
+        // Runs on the pool: clears the last result, tries the entered connection, then keeps the texts and makes the connection the one in use.
         private void RunEntry()
         {
+            Invoke(new Action(() => labelControl1.Text = ""));
             ax.Open(ax.ConnectionString(textEdit1.Text, textEdit2.Text, textEdit3.Text, textEdit4.Text));
             FirstStoredText = MainWindow.ServerAddress = textEdit1.Text;
             SecondStoredText = MainWindow.DatabaseName = textEdit2.Text;

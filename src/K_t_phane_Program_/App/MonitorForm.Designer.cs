@@ -23,7 +23,7 @@ namespace App
             this.Load += (sender, e) => this.doUpdate.Start();
         }
 
-        // Runs on the pool: opens a connection to the watched server, shows the result and starts the timer again.
+        // Runs on the pool: opens a connection to the watched server, shows the result and starts the timer again, either way.
         private void RunCheck()
         {
             try
@@ -32,7 +32,11 @@ namespace App
             }
             catch (Exception ex)
             {
-                Invoke(new Action(() => statusLabel.Text = Address + " sunucusuna ulaşılamıyor: " + ex.Message));
+                Invoke(new Action(() =>
+                {
+                    statusLabel.Text = Address + " sunucusuna ulaşılamıyor: " + ex.Message;
+                    doUpdate.Start();
+                }));
                 throw;
             }
             StatusMessage = Address + " sunucusu erişilebilir (" + DateTime.Now.ToString("HH:mm:ss") + ")";
