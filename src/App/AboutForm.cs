@@ -23,10 +23,10 @@ namespace App
         public static String Description = string.Empty;
         public static String License = string.Empty;
         public static String BuildNumber = string.Empty;
-        public static String HelpUrl = TextResources.bll(219);
-        public static String HelpEmail = TextResources.bll(222);
-        public static String ReportUrl = TextResources.bll(219);
-        public static String ReportEmail = TextResources.bll(222);
+        public static String HelpUrl = TextResources.Get(219);
+        public static String HelpEmail = TextResources.Get(222);
+        public static String ReportUrl = TextResources.Get(219);
+        public static String ReportEmail = TextResources.Get(222);
 
         private IContainer components;
         private LayoutControl layoutControl;

@@ -25,7 +25,7 @@ namespace App
         private SimpleButton simpleButton10;
         private SimpleButton simpleButton11;
         private SimpleButton simpleButton12;
-        private IContainer components = ComponentContainer091.Container;
+        private IContainer components = null;
 
         public ActionButtonsForm()
         {

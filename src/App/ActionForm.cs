@@ -11,7 +11,7 @@ namespace App
 
         private DevExpress.XtraEditors.TextEdit textEdit1;
 
-        private System.ComponentModel.IContainer components = ComponentContainer091.Container;
+        private System.ComponentModel.IContainer components = null;
 
         public ActionForm()
 

@@ -29,7 +29,7 @@ namespace App
         private KeyedButton keyedButton18;
         private KeyedButton keyedButton19;
         private KeyedButton keyedButton20;
-        private System.ComponentModel.IContainer components = ComponentContainer091.Container;
+        private System.ComponentModel.IContainer components = null;
 
         public ButtonBarForm()
         {
@@ -39,37 +39,36 @@ namespace App
 
         protected override void WndProc(ref Message m)
         {
-            if (SingletonHolder443.eos(ref m) == ResourceLoader.bjk(44272))
+            if (m.Msg == ResourceLoader.ReadInt(44272))
             {
-                if ((uint)(InstanceHolder057.gsx(SingletonHolder326.efm(ref m)) & ResourceLoader.bjk(44276)) > (uint)ResourceLoader.bjk(44280))
+                if ((uint)((int)m.WParam & ResourceLoader.ReadInt(44276)) > (uint)ResourceLoader.ReadInt(44280))
                 {
-                    if (StaticHolder079.ewc(SingletonHolder256.eaa(ref m), IntPtr.Zero))
+                    if (m.LParam != IntPtr.Zero)
                     {
-                        IntPtr l_ActiveHandle = SetActiveWindow(SingletonHolder256.eaa(ref m));
+                        SetActiveWindow(m.LParam);
                     }
                     else
                     {
-                        IntPtr l_ActiveHandle = SetActiveWindow(IntPtr.Zero);
+                        SetActiveWindow(IntPtr.Zero);
                     }
                 }
             }
 
             int cleanMemory;
-            if (SingletonHolder443.eos(ref m) == ResourceLoader.bjk(44284))
+            if (m.Msg == ResourceLoader.ReadInt(44284))
             {
-                IntPtr lParam = SingletonHolder256.eaa(ref m);
-                cleanMemory = (StaticHolder266.fkq(ref lParam) & ResourceLoader.bjk(44288)) == ResourceLoader.bjk(44292) ? 1 : 0;
+                cleanMemory = (m.LParam.ToInt32() & ResourceLoader.ReadInt(44288)) == ResourceLoader.ReadInt(44292) ? 1 : 0;
             }
             else
             {
-                cleanMemory = ResourceLoader.bjk(44296);
+                cleanMemory = ResourceLoader.ReadInt(44296);
             }
             if (cleanMemory != 0)
             {
-                SingletonHolder186.dup(this);
+                this.Close();
             }
 
-            StaticHolder032.esk(this, ref m);
+            base.WndProc(ref m);
         }
 
         [System.Runtime.InteropServices.DllImport("user32.dll")]

@@ -51,9 +51,9 @@ namespace App
         public DetailEditorForm()
         {
             detailKey = String.Empty;
-            defaultText = StringHolder020.Text;
-            components = ComponentContainer091.Container;
-            StaticHolder366.gfm(ResourceLoader.bjk(59844) != 0);
+            defaultText = String.Empty;
+            components = null;
+            System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = ResourceLoader.ReadInt(59844) != 0;
             BuildLayout();
         }
     }

@@ -63,11 +63,11 @@ namespace App
 
         {
 
-            components = ComponentContainer091.Container;
+            components = null;
 
             InitializeComponent();
 
-            StaticHolder366.SetFlag(ResourceLoader.ReadInt(17796) != 0);
+            System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = ResourceLoader.ReadInt(17796) != 0;
 
             PrepareForm();
         }

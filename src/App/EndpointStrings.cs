@@ -2,7 +2,7 @@ namespace App
 {
     internal static class EndpointStrings
     {
-        public static string BaseUrl = TextResources.bll(13421);
-        public static string ApiPath = TextResources.bll(13462);
+        public static string BaseUrl = TextResources.Get(13421);
+        public static string ApiPath = TextResources.Get(13462);
     }
 }

@@ -52,12 +52,12 @@ namespace App
         public DevExpress.XtraEditors.MemoEdit noteMemo;
 
         public string entryKey = String.Empty;
-        string firstText = StringHolder020.Text;
-        string secondText = StringHolder020.Text;
-        string thirdText = StringHolder020.Text;
-        double firstValue = ResourceLoader.gyk(55684);
-        double secondValue = ResourceLoader.gyk(55692);
-        private System.ComponentModel.IContainer components = ComponentContainer091.Container;
+        string firstText = String.Empty;
+        string secondText = String.Empty;
+        string thirdText = String.Empty;
+        double firstValue = ResourceLoader.ReadDouble(55684);
+        double secondValue = ResourceLoader.ReadDouble(55692);
+        private System.ComponentModel.IContainer components = null;
 
 
         public EntryDetailForm()
@@ -66,15 +66,15 @@ namespace App
 
             #region -> SearchLookUpEdit ComboBox Setting
 
-            int unitIndex1 = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(statusCombo)), "-");
-            int unitIndex2 = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(statusCombo)), "Kilo");
-            int unitIndex3 = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(statusCombo)), "OS");
-            int unitIndex4 = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(statusCombo)), "Lt");
-            int unitIndex5 = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(statusCombo)), "ml");
-            int unitIndex6 = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(statusCombo)), "Gram");
-            int unitIndex7 = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(statusCombo)), "Metre");
-            int unitIndex8 = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(statusCombo)), "Milimetre");
-            InstanceHolder069.gtv(statusCombo, ResourceLoader.bjk(55700));
+            statusCombo.Properties.Items.Add("-");
+            statusCombo.Properties.Items.Add("Kilo");
+            statusCombo.Properties.Items.Add("OS");
+            statusCombo.Properties.Items.Add("Lt");
+            statusCombo.Properties.Items.Add("ml");
+            statusCombo.Properties.Items.Add("Gram");
+            statusCombo.Properties.Items.Add("Metre");
+            statusCombo.Properties.Items.Add("Milimetre");
+            statusCombo.SelectedIndex = ResourceLoader.ReadInt(55700);
             #endregion
         }
 

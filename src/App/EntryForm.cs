@@ -102,27 +102,27 @@ namespace App
 
         {
 
-            components = ComponentContainer091.Container;
+            components = null;
 
-            StaticHolder366.SetFlag(ResourceLoader.ReadInt(16300) != 0);
+            Control.CheckForIllegalCrossThreadCalls = ResourceLoader.ReadInt(16300) != 0;
 
             InitializeComponent();
 
             PrepareForm();
 
-            SingletonHolder285.SetText(textEdit1, FirstStoredText);
+            textEdit1.Text = FirstStoredText;
 
-            SingletonHolder285.SetText(textEdit4, FourthStoredText);
+            textEdit4.Text = FourthStoredText;
 
-            SingletonHolder285.SetText(textEdit2, SecondStoredText);
+            textEdit2.Text = SecondStoredText;
 
-            SingletonHolder285.SetText(textEdit3, ThirdStoredText);
+            textEdit3.Text = ThirdStoredText;
 
-            SingletonHolder285.SetText(textEdit5, FifthStoredText);
+            textEdit5.Text = FifthStoredText;
 
-            SingletonHolder285.SetText(textEdit6, SixthStoredText);
+            textEdit6.Text = SixthStoredText;
 
-            SingletonHolder285.SetText(textEdit7, SeventhStoredText);
+            textEdit7.Text = SeventhStoredText;
         }
 
         private async void simpleButton2_Click(object sender, EventArgs e)
@@ -140,14 +140,14 @@ namespace App
 
             {
 
-                await BrushHolder.Run(new Action(RunEntry));
+                await Task.Run(new Action(RunEntry));
             }
 
             catch (Exception ex)
 
             {
 
-                SingletonHolder347.ShowMessage(TextResources.Get(672), TextResources.Get(453), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(TextResources.Get(672), TextResources.Get(453), MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 ErrorLog.Write(ex);
             }

@@ -12,7 +12,7 @@ namespace App
         {
         }
 
-        public static string FilePath { get { return System.IO.Path.Combine(StaticHolder006.eqk(), "CALVAZA.log"); } }
+        public static string FilePath { get { return System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "CALVAZA.log"); } }
 
         public static void Write(System.Exception ex)
 

@@ -14,7 +14,7 @@ namespace App
         private string thirdFilter;
         private string fourthFilter;
         public string ReportTitle = string.Empty;
-        private String layoutPath = StaticHolder006.eqk() + TextResources.bll(18167);
+        private String layoutPath = System.Windows.Forms.Application.StartupPath + TextResources.Get(18167);
         private DevExpress.XtraEditors.PanelControl panelControl;
         private DevExpress.XtraLayout.LayoutControl layoutControl;
         private DevExpress.XtraEditors.ComboBoxEdit paymentTypeCombo;
@@ -39,34 +39,34 @@ namespace App
         private DevExpress.XtraEditors.ComboBoxEdit modeCombo;
         private DevExpress.XtraLayout.LayoutControlItem layoutItem8;
 
-        private IContainer components = ComponentContainer091.Container;
+        private IContainer components = null;
         public FilterForm()
         {
             bis();
-            InstanceHolder015.gpd(gridControl);
-            StaticHolder232.fhy(firstLookUp);
-            StaticHolder361.gfc(gridView, layoutPath, SingletonHolder127.dqa());
-            int idv = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(paymentTypeCombo)), TextResources.bll(18246));
-            int bal = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(paymentTypeCombo)), TextResources.bll(18265));
-            int beri = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(paymentTypeCombo)), TextResources.bll(18282));
-            int bil = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(paymentTypeCombo)), TextResources.bll(18299));
-            int ban = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(paymentTypeCombo)), TextResources.bll(18316));
-            int kasa = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(paymentTypeCombo)), TextResources.bll(18335));
-            int kredi_kart = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(paymentTypeCombo)), TextResources.bll(18354));
-            int acik_hesab = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(paymentTypeCombo)), TextResources.bll(18373));
-            int dolar = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(paymentTypeCombo)), TextResources.bll(18384));
-            int avro = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(paymentTypeCombo)), TextResources.bll(18401));
-            int sterlin = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(paymentTypeCombo)), TextResources.bll(18412));
-            int elave_dekont = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(paymentTypeCombo)), TextResources.bll(14325));
-            InstanceHolder069.gtv(paymentTypeCombo, ResourceLoader.bjk(6412));
-            int avto = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(modeCombo)), TextResources.bll(14325));
-            int samat = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(modeCombo)), TextResources.bll(14334));
-            int deft = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(modeCombo)), TextResources.bll(14345));
-            InstanceHolder069.gtv(modeCombo, ResourceLoader.bjk(6416));
+            gridControl.ForceInitialize();
+            firstLookUp.ForceInitialize();
+            gridView.RestoreLayoutFromXml(layoutPath, DevExpress.Utils.OptionsLayoutBase.FullLayout);
+            paymentTypeCombo.Properties.Items.Add(TextResources.Get(18246));
+            paymentTypeCombo.Properties.Items.Add(TextResources.Get(18265));
+            paymentTypeCombo.Properties.Items.Add(TextResources.Get(18282));
+            paymentTypeCombo.Properties.Items.Add(TextResources.Get(18299));
+            paymentTypeCombo.Properties.Items.Add(TextResources.Get(18316));
+            paymentTypeCombo.Properties.Items.Add(TextResources.Get(18335));
+            paymentTypeCombo.Properties.Items.Add(TextResources.Get(18354));
+            paymentTypeCombo.Properties.Items.Add(TextResources.Get(18373));
+            paymentTypeCombo.Properties.Items.Add(TextResources.Get(18384));
+            paymentTypeCombo.Properties.Items.Add(TextResources.Get(18401));
+            paymentTypeCombo.Properties.Items.Add(TextResources.Get(18412));
+            paymentTypeCombo.Properties.Items.Add(TextResources.Get(14325));
+            paymentTypeCombo.SelectedIndex = ResourceLoader.ReadInt(6412);
+            modeCombo.Properties.Items.Add(TextResources.Get(14325));
+            modeCombo.Properties.Items.Add(TextResources.Get(14334));
+            modeCombo.Properties.Items.Add(TextResources.Get(14345));
+            modeCombo.SelectedIndex = ResourceLoader.ReadInt(6416);
             bio();
             bip();
             biq();
-            SingletonHolder277.ebq(gridControl);
+            gridControl.Select();
         }
 
         private void bio()

@@ -12,7 +12,7 @@ namespace App
         string firstFilter;
         string secondFilter;
         public string selectedKey = String.Empty;
-        string gridLayoutKey = StaticHolder174.fdm(StaticHolder006.eqk(), TextResources.bll(150357));
+        string gridLayoutKey = System.Windows.Forms.Application.StartupPath + TextResources.Get(150357);
 
         #endregion
 
@@ -34,34 +34,34 @@ namespace App
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-        private System.ComponentModel.IContainer components = ComponentContainer091.Container;
+        private System.ComponentModel.IContainer components = null;
 
         public FilteredListForm()
         {
             BuildLayout();
 
-            InstanceHolder015.gpd(gridControl1);
-            StaticHolder232.fhy(searchLookUpEdit1);
-            StaticHolder361.gfc(gridView1, gridLayoutKey, SingletonHolder127.dqa());
+            gridControl1.ForceInitialize();
+            searchLookUpEdit1.ForceInitialize();
+            gridView1.RestoreLayoutFromXml(gridLayoutKey, DevExpress.Utils.OptionsLayoutBase.FullLayout);
 
-            int prepaymentIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(comboBoxEdit1)), "Ön Ödeme");
-            int saleIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(comboBoxEdit1)), "Satış");
-            int cashIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(comboBoxEdit1)), "Nakit Tahsilat");
-            int posIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(comboBoxEdit1)), "Pos Tahsilatı");
-            int transferIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(comboBoxEdit1)), "EFT/Havale");
-            int retailIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(comboBoxEdit1)), "Perakende Tahsilat");
-            int creditCardIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(comboBoxEdit1)), "Kredi Kartı Tahsilatı");
-            int expenseIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(comboBoxEdit1)), "Gider Çıkışı");
-            int paymentIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(comboBoxEdit1)), "Tediye");
-            int vatIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(comboBoxEdit1)), "KDV");
-            int otherIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(comboBoxEdit1)), "Diğer");
-            int openingIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(comboBoxEdit1)), "Açılış");
+            comboBoxEdit1.Properties.Items.Add("Ön Ödeme");
+            comboBoxEdit1.Properties.Items.Add("Satış");
+            comboBoxEdit1.Properties.Items.Add("Nakit Tahsilat");
+            comboBoxEdit1.Properties.Items.Add("Pos Tahsilatı");
+            comboBoxEdit1.Properties.Items.Add("EFT/Havale");
+            comboBoxEdit1.Properties.Items.Add("Perakende Tahsilat");
+            comboBoxEdit1.Properties.Items.Add("Kredi Kartı Tahsilatı");
+            comboBoxEdit1.Properties.Items.Add("Gider Çıkışı");
+            comboBoxEdit1.Properties.Items.Add("Tediye");
+            comboBoxEdit1.Properties.Items.Add("KDV");
+            comboBoxEdit1.Properties.Items.Add("Diğer");
+            comboBoxEdit1.Properties.Items.Add("Açılış");
 
-            InstanceHolder069.gtv(comboBoxEdit1, ResourceLoader.bjk(57256));
+            comboBoxEdit1.SelectedIndex = ResourceLoader.ReadInt(57256);
 
             BindFilters();
             LoadData();
-            SingletonHolder277.ebq(gridControl1);
+            gridControl1.Select();
         }
 
         private void BindFilters()

@@ -5,7 +5,7 @@ namespace App
 {
     public sealed class KeyedButton : DevExpress.XtraEditors.SimpleButton
     {
-        private int customMessageId = ResourceLoader.bjk(45572);
+        private int customMessageId = ResourceLoader.ReadInt(45572);
         [Browsable(true)]
         public string KeyValue
         {
@@ -15,11 +15,11 @@ namespace App
         protected override void WndProc(ref System.Windows.Forms.Message m)
         {
             // A quick second press comes as WM_LBUTTONDBLCLK (0x203), not as a second press.
-            if (SingletonHolder443.eos(ref m) == customMessageId || SingletonHolder443.eos(ref m) == 0x203)
+            if (m.Msg == customMessageId || m.Msg == 0x203)
             {
-                StaticHolder220.fha(InstanceHolder003.gof(this));
+                System.Windows.Forms.SendKeys.Send(this.KeyValue);
             }
-            else SingletonHolder115.dpc(this, ref m);
+            else base.WndProc(ref m);
         }
 
     }

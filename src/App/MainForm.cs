@@ -29,8 +29,8 @@ namespace App
     {
         Thread workerThread;
         public StartupState Status;
-        StatusEventHandler102 statusHandler;
-        StatusEventHandler102 completedHandler;
+        StatusEventHandler statusHandler;
+        StatusEventHandler completedHandler;
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Button firstButton;
         private System.Windows.Forms.Button secondButton;

@@ -24,10 +24,10 @@ namespace App
         public static string RefreshToken = string.Empty;
         public static string LastError = string.Empty;
         public static string LastMessage = string.Empty;
-        public static int RetryCount = ResourceLoader.bjk(3968);
-        public static int TimeoutSeconds = ResourceLoader.bjk(3972);
-        public static string LogFile = TextResources.bll(219);
-        public static bool IsDebugBuild = ResourceLoader.bjk(3976) != 0;
+        public static int RetryCount = ResourceLoader.ReadInt(3968);
+        public static int TimeoutSeconds = ResourceLoader.ReadInt(3972);
+        public static string LogFile = TextResources.Get(219);
+        public static bool IsDebugBuild = ResourceLoader.ReadInt(3976) != 0;
         private int counter;
         private string firstText;
         private string secondText;
@@ -75,24 +75,24 @@ namespace App
         private Timer thirdTimer;
         public MainWindow()
         {
-            this.counter = ResourceLoader.bjk(3960);
-            this.firstText = TextResources.bll(219);
-            this.secondText = TextResources.bll(13153);
-            this.pendingText = TextResources.bll(222);
-            this.components = ComponentContainer091.Container;
+            this.counter = ResourceLoader.ReadInt(3960);
+            this.firstText = TextResources.Get(219);
+            this.secondText = TextResources.Get(13153);
+            this.pendingText = TextResources.Get(222);
+            this.components = null;
             bfn();
-            StaticHolder366.gfm(ResourceLoader.bjk(3964) != 0);
-            bfj(StringHolder020.Text);
-            SingletonHolder285.ecg(this, StaticHolder147.fbk(EndpointStrings.BaseUrl, TextResources.bll(1948), EndpointStrings.ApiPath));
+            Control.CheckForIllegalCrossThreadCalls = ResourceLoader.ReadInt(3964) != 0;
+            bfj(String.Empty);
+            this.Text = EndpointStrings.BaseUrl + TextResources.Get(1948) + EndpointStrings.ApiPath;
         }
         static MainWindow()
         {
-            ApiBaseUrl = StaticHolder174.fdm(SecretKey, TextResources.bll(3701));
-            ApiToken = StaticHolder174.fdm(SecretKey, TextResources.bll(3724));
-            UserName = StaticHolder174.fdm(SecretKey, TextResources.bll(3751));
-            UserRole = StaticHolder174.fdm(SecretKey, TextResources.bll(3778));
-            DatabaseName = StaticHolder174.fdm(SecretKey, TextResources.bll(3811));
-            ServerAddress = StaticHolder174.fdm(SecretKey, TextResources.bll(3848));
+            ApiBaseUrl = SecretKey + TextResources.Get(3701);
+            ApiToken = SecretKey + TextResources.Get(3724);
+            UserName = SecretKey + TextResources.Get(3751);
+            UserRole = SecretKey + TextResources.Get(3778);
+            DatabaseName = SecretKey + TextResources.Get(3811);
+            ServerAddress = SecretKey + TextResources.Get(3848);
         }
 
         // Shows the accordion elements whose text contains the filter, all for an empty one.
@@ -108,7 +108,7 @@ namespace App
         // Runs on the pool: marks an empty accounts table, for the startup check to open the notes.
         private void bfo()
         {
-            if (Convert.ToInt64(ax.Query("SELECT COUNT(*) FROM cari").Rows[0][0]) == 0) this.pendingText = TextResources.bll(219);
+            if (Convert.ToInt64(ax.Query("SELECT COUNT(*) FROM cari").Rows[0][0]) == 0) this.pendingText = TextResources.Get(219);
         }
 
         [AsyncStateMachine(typeof(AsyncInitializer))]
@@ -174,10 +174,10 @@ namespace App
                         this.statusForm = new StatusForm();
                         this.statusForm.Message = ((AccordionControlElement)this.Sender).Text + " açılıyor...";
                         this.statusForm.Show();
-                        awaiter = SingletonHolder004.fqz(Task.Delay(100));
-                        if (!SpacingHolder.fpm(ref awaiter))
+                        awaiter = Task.Delay(100).GetAwaiter();
+                        if (!awaiter.IsCompleted)
                         {
-                            num = (this.State = ResourceLoader.bjk(62472));
+                            num = (this.State = ResourceLoader.ReadInt(62472));
                             this.pendingAwaiter = awaiter;
                             AsyncHandlerState stateMachine = this;
                             this.Builder.AwaitUnsafeOnCompleted(ref awaiter, ref stateMachine);
@@ -187,10 +187,10 @@ namespace App
                     else
                     {
                         awaiter = this.pendingAwaiter;
-                        aig.fue(ref this.pendingAwaiter);
-                        num = (this.State = ResourceLoader.bjk(62476));
+                        this.pendingAwaiter = default(TaskAwaiter);
+                        num = (this.State = ResourceLoader.ReadInt(62476));
                     }
-                    SingletonHolder092.gwk(ref awaiter);
+                    awaiter.GetResult();
                     this.openForm = null;
                     this.formEnumerator = Application.OpenForms.GetEnumerator();
                     while (this.openForm == null && this.formEnumerator.MoveNext())
@@ -228,16 +228,16 @@ namespace App
                         else this.openForm.MdiParent = this.Owner;
                         this.openForm.Show();
                     }
-                    SingletonHolder186.dup(this.statusForm);
+                    this.statusForm.Close();
                 }
                 catch (Exception exception)
                 {
-                    this.State = ResourceLoader.bjk(62488);
-                    SingletonHolder018.fsu(ref this.Builder, exception);
+                    this.State = ResourceLoader.ReadInt(62488);
+                    this.Builder.SetException(exception);
                     return;
                 }
-                this.State = ResourceLoader.bjk(62492);
-                SingletonHolder006.frh(ref this.Builder);
+                this.State = ResourceLoader.ReadInt(62492);
+                this.Builder.SetResult();
             }
 
             [DebuggerHidden]
@@ -270,10 +270,10 @@ namespace App
                 {
                     if (num != 0)
                     {
-                        awaiter = SingletonHolder004.fqz(BrushHolder.flw(new Action(this.Owner.bfo)));
-                        if (!SpacingHolder.fpm(ref awaiter))
+                        awaiter = Task.Run(new Action(this.Owner.bfo)).GetAwaiter();
+                        if (!awaiter.IsCompleted)
                         {
-                            num = (this.State = ResourceLoader.bjk(62456));
+                            num = (this.State = ResourceLoader.ReadInt(62456));
                             this.pendingAwaiter = awaiter;
                             AsyncInitializer stateMachine = this;
                             this.Builder.AwaitUnsafeOnCompleted(ref awaiter, ref stateMachine);
@@ -283,19 +283,19 @@ namespace App
                     else
                     {
                         awaiter = this.pendingAwaiter;
-                        aig.fue(ref this.pendingAwaiter);
-                        num = (this.State = ResourceLoader.bjk(62460));
+                        this.pendingAwaiter = default(TaskAwaiter);
+                        num = (this.State = ResourceLoader.ReadInt(62460));
                     }
-                    SingletonHolder092.gwk(ref awaiter);
+                    awaiter.GetResult();
                 }
                 catch (Exception exception)
                 {
-                    this.State = ResourceLoader.bjk(62464);
-                    SingletonHolder076.ghk(ref this.Builder, exception);
+                    this.State = ResourceLoader.ReadInt(62464);
+                    this.Builder.SetException(exception);
                     return;
                 }
-                this.State = ResourceLoader.bjk(62468);
-                CursorHolder.fmq(ref this.Builder);
+                this.State = ResourceLoader.ReadInt(62468);
+                this.Builder.SetResult();
             }
 
             [DebuggerHidden]
@@ -332,48 +332,48 @@ namespace App
                     bool resumed = num == 0;
                     if (resumed || ax.bud())
                     {
-                        if (resumed || SingletonHolder301.edm(this.Owner.pendingText, TextResources.bll(219)))
+                        if (resumed || this.Owner.pendingText != TextResources.Get(219))
                         {
                             if (resumed)
                             {
                                 awaiter = this.pendingAwaiter;
-                                aig.fue(ref this.pendingAwaiter);
-                                num = (this.State = ResourceLoader.bjk(62476));
+                                this.pendingAwaiter = default(TaskAwaiter);
+                                num = (this.State = ResourceLoader.ReadInt(62476));
                             }
                             else
                             {
-                                awaiter = SingletonHolder004.fqz(this.Owner.gyg());
-                                if (!SpacingHolder.fpm(ref awaiter))
+                                awaiter = this.Owner.gyg().GetAwaiter();
+                                if (!awaiter.IsCompleted)
                                 {
-                                    num = (this.State = ResourceLoader.bjk(62472));
+                                    num = (this.State = ResourceLoader.ReadInt(62472));
                                     this.pendingAwaiter = awaiter;
                                     AsyncStartupChecker stateMachine = this;
                                     this.Builder.AwaitUnsafeOnCompleted(ref awaiter, ref stateMachine);
                                     return;
                                 }
                             }
-                            SingletonHolder092.gwk(ref awaiter);
+                            awaiter.GetResult();
                         }
-                        if (SingletonHolder159.dsm(this.Owner.pendingText, TextResources.bll(219)))
+                        if (this.Owner.pendingText == TextResources.Get(219))
                         {
                             this.window = new av();
-                            StaticHolder401.gjg(this.window);
+                            this.window.ShowDialog();
                             this.window = AvSettingsHolder.Value;
                         }
                     }
                     else
                     {
-                        SingletonHolder347.ehc(TextResources.bll(157144), TextResources.bll(453), (MessageBoxButtons)ResourceLoader.bjk(62480), (MessageBoxIcon)ResourceLoader.bjk(62484));
+                        MessageBox.Show(TextResources.Get(157144), TextResources.Get(453), (MessageBoxButtons)ResourceLoader.ReadInt(62480), (MessageBoxIcon)ResourceLoader.ReadInt(62484));
                     }
                 }
                 catch (Exception exception)
                 {
-                    this.State = ResourceLoader.bjk(62488);
-                    SingletonHolder018.fsu(ref this.Builder, exception);
+                    this.State = ResourceLoader.ReadInt(62488);
+                    this.Builder.SetException(exception);
                     return;
                 }
-                this.State = ResourceLoader.bjk(62492);
-                SingletonHolder006.frh(ref this.Builder);
+                this.State = ResourceLoader.ReadInt(62492);
+                this.Builder.SetResult();
             }
 
             [DebuggerHidden]

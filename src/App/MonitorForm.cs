@@ -28,9 +28,9 @@ namespace App
 
         {
 
-            components = ComponentContainer091.Container;
+            components = null;
 
-            StaticHolder366.SetFlag(ResourceLoader.ReadInt(20492) != 0);
+            Control.CheckForIllegalCrossThreadCalls = ResourceLoader.ReadInt(20492) != 0;
 
             InitializeComponent();
         }
@@ -52,7 +52,7 @@ namespace App
 
             {
 
-                await BrushHolder.Run(new Action(RunCheck));
+                await Task.Run(new Action(RunCheck));
             }
 
             catch (Exception ex)
@@ -63,11 +63,11 @@ namespace App
 
                 ErrorLog.Write(ex);
 
-                if (SingletonHolder159.Matches(Address, TextResources.Get(4202)))
+                if (Address == TextResources.Get(4202))
 
                 {
 
-                    SingletonHolder186.Handle(this);
+                    this.Close();
                 }
 
                 else

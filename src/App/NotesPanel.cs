@@ -10,12 +10,12 @@ namespace App
         private DevExpress.XtraEditors.MemoEdit notesMemo;
         private DevExpress.XtraEditors.LabelControl footerLabel;
 
-        private IContainer components = ComponentContainer091.Container;
+        private IContainer components = null;
 
         public NotesPanel()
         {
             bhh();
-            SingletonHolder285.ecg(notesMemo, ah.brj);
+            notesMemo.Text = ah.brj;
         }
     }
 }

@@ -9,7 +9,7 @@ namespace App
         public DevExpress.XtraEditors.TextEdit firstText;
         public DevExpress.XtraEditors.TextEdit secondText;
         private DevExpress.XtraEditors.LabelControl labelControl3;
-        private System.ComponentModel.IContainer components = ComponentContainer091.Container;
+        private System.ComponentModel.IContainer components = null;
 
         public NumericInputPanel()
         {

@@ -7,7 +7,7 @@ namespace App
     {
         internal Process Process;
         internal Exception Error;
-        internal bool IsSuccessful = ResourceLoader.bjk(64260) != 0;
+        internal bool IsSuccessful = ResourceLoader.ReadInt(64260) != 0;
         internal ProcessEventArgs(Process process, Exception error)
         {
             this.Process = process;

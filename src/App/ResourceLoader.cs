@@ -9,7 +9,7 @@ namespace App
         internal readonly int DataLength;
         static ResourceLoader()
         {
-            if ((object)ResourceLoader.EmbeddedData == null)
+            if (ResourceLoader.EmbeddedData == null)
             {
                 string text = "SEVZxZ4l";
                 byte[] array = Convert.FromBase64String(text);
@@ -22,8 +22,7 @@ namespace App
 
         public ResourceLoader() { }
 
-        internal static int bjk(int offset) { return BitConverter.ToInt32(EmbeddedData, offset); }
-        internal static int ReadInt(int offset) { return bjk(offset); }
-        internal static double gyk(int offset) { return BitConverter.ToDouble(EmbeddedData, offset); }
+        internal static int ReadInt(int offset) { return BitConverter.ToInt32(EmbeddedData, offset); }
+        internal static double ReadDouble(int offset) { return BitConverter.ToDouble(EmbeddedData, offset); }
     }
 }

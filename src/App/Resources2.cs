@@ -23,7 +23,7 @@ namespace App
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager(TextResources.bll(13750), typeof(Resources2).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager(TextResources.Get(13750), typeof(Resources2).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
@@ -47,7 +47,7 @@ namespace App
         {
             get
             {
-                object obj = ResourceManager.GetObject(TextResources.bll(13757), resourceCulture);
+                object obj = ResourceManager.GetObject(TextResources.Get(13757), resourceCulture);
                 return ((System.Drawing.Icon)(obj));
             }
         }
@@ -56,7 +56,7 @@ namespace App
         {
             get
             {
-                object obj = ResourceManager.GetObject(TextResources.bll(13766), resourceCulture);
+                object obj = ResourceManager.GetObject(TextResources.Get(13766), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

@@ -86,45 +86,45 @@ namespace App
         private DevExpress.XtraEditors.TextEdit textEdit14;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem31;
 
-        string gridLayoutKey = StaticHolder174.fdm(StaticHolder006.eqk(), TextResources.bll(142071));
+        string gridLayoutKey = System.Windows.Forms.Application.StartupPath + TextResources.Get(142071);
         #region -> Properties
 
         public string ownerName = String.Empty;
         public string ownerCode = String.Empty;
-        string defaultText = StringHolder020.Text;
+        string defaultText = String.Empty;
         string filterText = String.Empty;
         string firstFilter = "";
         string secondFilter = "";
-        public int pageSize = ResourceLoader.bjk(42544);
+        public int pageSize = ResourceLoader.ReadInt(42544);
         public string selectedValue = "";
         public string searchCaption = "";
-        double firstAmount = ResourceLoader.gyk(42548);
-        double secondAmount = ResourceLoader.gyk(42556);
-        double thirdAmount = ResourceLoader.gyk(42564);
+        double firstAmount = ResourceLoader.ReadDouble(42548);
+        double secondAmount = ResourceLoader.ReadDouble(42556);
+        double thirdAmount = ResourceLoader.ReadDouble(42564);
 
         #endregion
 
-        private System.ComponentModel.IContainer components = ComponentContainer091.Container;
+        private System.ComponentModel.IContainer components = null;
 
         public SearchCriteriaForm()
         {
             BuildLayout();
 
-            StaticHolder361.gfc(gridView1, gridLayoutKey, SingletonHolder127.dqa());
+            gridView1.RestoreLayoutFromXml(gridLayoutKey, DevExpress.Utils.OptionsLayoutBase.FullLayout);
 
-            int blankIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(comboBoxEdit1)), "");
-            int prepaymentIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(comboBoxEdit1)), "Ön Ödeme");
-            int saleIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(comboBoxEdit1)), "Satış");
-            int maturityIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(comboBoxEdit1)), "Vade Farkı");
+            comboBoxEdit1.Properties.Items.Add("");
+            comboBoxEdit1.Properties.Items.Add("Ön Ödeme");
+            comboBoxEdit1.Properties.Items.Add("Satış");
+            comboBoxEdit1.Properties.Items.Add("Vade Farkı");
 
-            InstanceHolder069.gtv(comboBoxEdit1, ResourceLoader.bjk(42572));
+            comboBoxEdit1.SelectedIndex = ResourceLoader.ReadInt(42572);
 
-            int blankStatusIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(typeCombo)), "");
-            int receivedIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(typeCombo)), "Teslim Alındı");
-            int deliveredIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(typeCombo)), "Teslim Edildi");
-            int lostIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(typeCombo)), "Kayıpta");
+            typeCombo.Properties.Items.Add("");
+            typeCombo.Properties.Items.Add("Teslim Alındı");
+            typeCombo.Properties.Items.Add("Teslim Edildi");
+            typeCombo.Properties.Items.Add("Kayıpta");
 
-            InstanceHolder069.gtv(typeCombo, ResourceLoader.bjk(42576));
+            typeCombo.SelectedIndex = ResourceLoader.ReadInt(42576);
         }
     }
 }

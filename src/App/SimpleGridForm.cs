@@ -11,27 +11,27 @@ namespace App
         private DevExpress.XtraEditors.SimpleButton simpleButton1;
 
         public string selectedKey = String.Empty;
-        string gridLayoutKey = StaticHolder174.fdm(StaticHolder006.eqk(), TextResources.bll(154399));
+        string gridLayoutKey = System.Windows.Forms.Application.StartupPath + TextResources.Get(154399);
         public string firstText = "";
         public string secondText = "";
-        private System.ComponentModel.IContainer components = ComponentContainer091.Container;
+        private System.ComponentModel.IContainer components = null;
 
 
         public SimpleGridForm()
         {
             BuildLayout();
 
-            StaticHolder361.gfc(gridView1, gridLayoutKey, SingletonHolder127.dqa());
+            gridView1.RestoreLayoutFromXml(gridLayoutKey, DevExpress.Utils.OptionsLayoutBase.FullLayout);
 
             BindGrid();
 
-            SingletonHolder277.ebq(searchText);
+            searchText.Select();
         }
 
         // The accounts of the opener's type (all when none is set), narrowed by the name typed in searchText.
         private void BindGrid()
         {
-            SingletonHolder285.SetText(this, secondText);
+            this.Text = secondText;
             gridControl1.DataSource = ax.Query("SELECT id, kod, ad, tur FROM cari WHERE (@tur = '' OR tur = @tur) AND ad LIKE @ad ORDER BY ad",
                 "@tur", firstText, "@ad", "%" + searchText.Text + "%");
         }

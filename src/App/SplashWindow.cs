@@ -11,13 +11,11 @@ namespace App
         private DevExpress.XtraEditors.LabelControl captionLabel;
         private DevExpress.XtraEditors.PictureEdit logoPicture;
 
-        private System.ComponentModel.IContainer components = ComponentContainer091.Container;
+        private System.ComponentModel.IContainer components = null;
         public SplashWindow()
         {
             bgs();
-            DateTime now = StaticHolder162.fco();
-            int timePart = InstanceHolder017.gph(ref now);
-            SingletonHolder285.ecg(this.statusLabel, TextResources.bll(13691) + InstanceHolder041.grd(ref timePart));
+            this.statusLabel.Text = TextResources.Get(13691) + DateTime.Now.Year.ToString();
             
         }
         public override void ProcessCommand(Enum cmd, object arg)

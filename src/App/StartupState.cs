@@ -8,8 +8,8 @@ namespace App
         internal bool IsRunning;
         internal bool IsCompleted;
         internal Exception Failure;
-        internal static bool ShowDiagnostics = ResourceLoader.bjk(64252) != 0;
-        internal static bool EnableLogging = ResourceLoader.bjk(64256) != 0;
+        internal static bool ShowDiagnostics = ResourceLoader.ReadInt(64252) != 0;
+        internal static bool EnableLogging = ResourceLoader.ReadInt(64256) != 0;
         public string PrimaryText;
         public string SecondaryText;
         public string TertiaryText;

@@ -13,7 +13,7 @@ namespace App
 
         public string Message = string.Empty;
 
-        private System.ComponentModel.IContainer components = ComponentContainer091.Container;
+        private System.ComponentModel.IContainer components = null;
 
         public StatusForm()
 

@@ -10,8 +10,6 @@ namespace App
     internal sealed class BrushHolder
     {
         internal static readonly BrushHolder Instance;
-        internal static System.Threading.Tasks.Task Run(Action action) { return System.Threading.Tasks.Task.Run(action); }
-        internal static System.Threading.Tasks.Task flw(Action action) { return Run(action); }
     }
     internal sealed class PenHolder
     {
@@ -36,7 +34,6 @@ namespace App
     internal sealed class CursorHolder
     {
         internal static readonly CursorHolder Instance;
-        internal static void fmq(ref System.Runtime.CompilerServices.AsyncTaskMethodBuilder b) { b.SetResult(); }
     }
     internal sealed class ResourceManagerHolder
     {
@@ -133,7 +130,6 @@ namespace App
     internal sealed class SpacingHolder
     {
         internal static readonly SpacingHolder Instance;
-        internal static bool fpm(ref System.Runtime.CompilerServices.TaskAwaiter awaiter) { return awaiter.IsCompleted; }
     }
     internal sealed class CaptionHolder
     {

@@ -25,6 +25,5 @@ namespace App
         }
 
         internal static string Get(int id) { return table[id]; }
-        internal static string bll(int id) { return Get(id); }
     }
 }

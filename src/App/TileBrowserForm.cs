@@ -1,4 +1,5 @@
 #pragma warning disable CS0168,CS0219
+using System;
 using System.Data;
 using MySql.Data.MySqlClient;
 using DevExpress.XtraEditors;
@@ -55,42 +56,42 @@ namespace App
         private DevExpress.XtraGrid.GridControl gridControl3;
         private DevExpress.XtraGrid.Views.Tile.TileView tileView2;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem19;
-        string firstText = StringHolder020.Text;
-        string secondText = StringHolder020.Text;
-        string thirdText = StringHolder020.Text;
-        double threshold1 = ResourceLoader.gyk(52148);
-        double threshold2 = ResourceLoader.gyk(52156);
-        double threshold3 = ResourceLoader.gyk(52164);
-        double threshold4 = ResourceLoader.gyk(52172);
-        double threshold5 = ResourceLoader.gyk(52180);
-        string gridLayoutKey = StaticHolder174.fdm(StaticHolder006.eqk(), TextResources.bll(147106));
+        string firstText = String.Empty;
+        string secondText = String.Empty;
+        string thirdText = String.Empty;
+        double threshold1 = ResourceLoader.ReadDouble(52148);
+        double threshold2 = ResourceLoader.ReadDouble(52156);
+        double threshold3 = ResourceLoader.ReadDouble(52164);
+        double threshold4 = ResourceLoader.ReadDouble(52172);
+        double threshold5 = ResourceLoader.ReadDouble(52180);
+        string gridLayoutKey = System.Windows.Forms.Application.StartupPath + TextResources.Get(147106);
         string filter1 = "";
         string filter2 = "";
         string filter3 = "";
         string filter4 = "";
         string title = "Ürünler";
-        private System.ComponentModel.IContainer components = ComponentContainer091.Container;
+        private System.ComponentModel.IContainer components = null;
 
 
         public TileBrowserForm()
         {
             BuildLayout();
 
-            StaticHolder361.gfc(gridView1, gridLayoutKey, SingletonHolder127.dqa());
+            gridView1.RestoreLayoutFromXml(gridLayoutKey, DevExpress.Utils.OptionsLayoutBase.FullLayout);
 
-            int firstIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(comboBoxEdit1)), "Sıcak İçecek");
-            int secondIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(comboBoxEdit1)), "Ön Ödeme");
-            int thirdIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(comboBoxEdit1)), "Satış");
-            int fourthIndex = SingletonHolder338.egk(SingletonHolder432.enw(SingletonHolder173.dto(comboBoxEdit1)), "Vade Farkı");
-            InstanceHolder069.gtv(comboBoxEdit1, ResourceLoader.bjk(52188));
+            comboBoxEdit1.Properties.Items.Add("Sıcak İçecek");
+            comboBoxEdit1.Properties.Items.Add("Ön Ödeme");
+            comboBoxEdit1.Properties.Items.Add("Satış");
+            comboBoxEdit1.Properties.Items.Add("Vade Farkı");
+            comboBoxEdit1.SelectedIndex = ResourceLoader.ReadInt(52188);
 
-            SingletonHolder285.ecg(this, SingletonHolder187.dus(EndpointStrings.BaseUrl, TextResources.bll(1948), EndpointStrings.ApiPath, TextResources.bll(147163)));
+            this.Text = EndpointStrings.BaseUrl + TextResources.Get(1948) + EndpointStrings.ApiPath + TextResources.Get(147163);
 
             try
             {
-                if (SingletonHolder301.edm(AboutForm.ReportUrl, AboutForm.ReportEmail))
+                if (AboutForm.ReportUrl != AboutForm.ReportEmail)
                 {
-                    StaticHolder243.fiu(pictureItem, (DevExpress.XtraLayout.Utils.LayoutVisibility)ResourceLoader.bjk(52192));
+                    pictureItem.Visibility = (DevExpress.XtraLayout.Utils.LayoutVisibility)ResourceLoader.ReadInt(52192);
                 }
             }
             catch { }

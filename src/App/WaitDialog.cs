@@ -9,9 +9,9 @@ namespace App
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel;
         public WaitDialog()
         {
-            components = ComponentContainer091.Container;
+            components = null;
             baj();
-            StaticHolder107.eyg(progressPanel, ResourceLoader.bjk(440) != 0);
+            progressPanel.AutoHeight = ResourceLoader.ReadInt(440) != 0;
         }
 
         public override void SetCaption(string caption)
@@ -19,7 +19,7 @@ namespace App
             try
             {
                 base.SetCaption(caption);
-                StaticHolder014.era(progressPanel, caption);
+                progressPanel.Caption = caption;
             }
             catch (Exception ex)
             {
@@ -32,7 +32,7 @@ namespace App
             try
             {
                 base.SetDescription(description);
-                StaticHolder202.ffq(progressPanel, description);
+                progressPanel.Description = description;
             }
             catch (Exception ex)
             {

@@ -1,0 +1,4 @@
+namespace App
+{
+    internal delegate void StatusEventHandler(object sender, StartupState e);
+}
