@@ -67,10 +67,10 @@ namespace CALVAZA.Tests
                 .GetMethod(handler, BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(object), typeof(ResolveEventArgs) }, null)
                 .Invoke(null, new object[] { null, new ResolveEventArgs(name) });
             Assert.DoesNotContain(AppDomain.CurrentDomain.GetAssemblies(), a => a.GetName().Name == "ZstdSharp");
-            Assert.Equal("ZstdSharp", resolve("bam", "ZstdSharp, Version=0.8.5.0").GetName().Name);
-            Assert.Equal("CALVAZA", resolve("bal", "CALVAZA").GetName().Name);
-            Assert.Null(resolve("bam", "Nowhere.Library"));
-            Assert.Null(resolve("bal", "Nowhere.Library"));
+            Assert.Equal("ZstdSharp", resolve("ResolveLibrary", "ZstdSharp, Version=0.8.5.0").GetName().Name);
+            Assert.Equal("CALVAZA", resolve("ResolveProgram", "CALVAZA").GetName().Name);
+            Assert.Null(resolve("ResolveLibrary", "Nowhere.Library"));
+            Assert.Null(resolve("ResolveProgram", "Nowhere.Library"));
         }
     }
 }

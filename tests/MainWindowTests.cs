@@ -24,7 +24,7 @@ namespace CALVAZA.Tests
             bool notes = false, message = false;
             Ui.Run(() =>
             {
-                Ui.CloseWhenOpen(f => f is av, f => { notes = f.Controls.OfType<NotesPanel>().Any(); f.Close(); });
+                Ui.CloseWhenOpen(f => f is NotesDialog, f => { notes = f.Controls.OfType<NotesPanel>().Any(); f.Close(); });
                 Ui.CloseWhenOpen(f => f.Text == "Hata", f => { message = true; f.Close(); });
                 MainWindow window = new MainWindow();
                 window.Show();
@@ -46,10 +46,10 @@ namespace CALVAZA.Tests
         [Fact]
         public void StartupShowsTheDatabaseMessageWhenTheDatabaseCannotBeReached()
         {
-            string password = MainWindow.ApiToken;
-            MainWindow.ApiToken = "wrong";
+            string password = MainWindow.Password;
+            MainWindow.Password = "wrong";
             try { Assert.Equal(new[] { false, true }, Startup()); }
-            finally { MainWindow.ApiToken = password; }
+            finally { MainWindow.Password = password; }
         }
 
         [Fact]

@@ -10,14 +10,14 @@ namespace CALVAZA.Tests
 {
     public class SettingsTests : IDisposable
     {
-        readonly string[] connection = { MainWindow.ServerAddress, MainWindow.DatabaseName, MainWindow.UserName, MainWindow.ApiToken };
+        readonly string[] connection = { MainWindow.ServerAddress, MainWindow.DatabaseName, MainWindow.UserName, MainWindow.Password };
 
         public void Dispose()
         {
             MainWindow.ServerAddress = connection[0];
             MainWindow.DatabaseName = connection[1];
             MainWindow.UserName = connection[2];
-            MainWindow.ApiToken = connection[3];
+            MainWindow.Password = connection[3];
             EntryForm.FirstStoredText = "";
         }
 
@@ -67,7 +67,7 @@ namespace CALVAZA.Tests
                 Assert.Equal("", result.Text);
             });
             Assert.Contains(TextResources.Get(672), message);
-            Assert.Equal(connection[3], MainWindow.ApiToken);
+            Assert.Equal(connection[3], MainWindow.Password);
             Assert.True(LogLines() > lines);
         }
 

@@ -10,20 +10,20 @@ namespace App
 
         static AssemblyLoader()
         {
-            AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(bam);
-            AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(bal);
+            AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(ResolveLibrary);
+            AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(ResolveProgram);
             Assembly executing = Assembly.GetExecutingAssembly();
-            string assemblyName = bal(executing);
+            string assemblyName = GetFullName(executing);
             loadedAssembly = Assembly.Load(assemblyName);
         }
 
         public AssemblyLoader() { }
 
         // Resolves a requested library, then a requested program, from the program's folder.
-        static Assembly bam(object sender, ResolveEventArgs args) { return Resolve(args.Name, ".dll"); }
-        static Assembly bal(object sender, ResolveEventArgs args) { return Resolve(args.Name, ".exe"); }
+        static Assembly ResolveLibrary(object sender, ResolveEventArgs args) { return Resolve(args.Name, ".dll"); }
+        static Assembly ResolveProgram(object sender, ResolveEventArgs args) { return Resolve(args.Name, ".exe"); }
 
-        static string bal(Assembly assembly) { return assembly.FullName; }
+        static string GetFullName(Assembly assembly) { return assembly.FullName; }
 
         static Assembly Resolve(string name, string extension)
         {

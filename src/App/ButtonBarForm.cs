@@ -54,16 +54,16 @@ namespace App
                 }
             }
 
-            int cleanMemory;
+            int closeBoxClicked;
             if (m.Msg == ResourceLoader.ReadInt(44284))
             {
-                cleanMemory = (m.LParam.ToInt32() & ResourceLoader.ReadInt(44288)) == ResourceLoader.ReadInt(44292) ? 1 : 0;
+                closeBoxClicked = (m.LParam.ToInt32() & ResourceLoader.ReadInt(44288)) == ResourceLoader.ReadInt(44292) ? 1 : 0;
             }
             else
             {
-                cleanMemory = ResourceLoader.ReadInt(44296);
+                closeBoxClicked = ResourceLoader.ReadInt(44296);
             }
-            if (cleanMemory != 0)
+            if (closeBoxClicked != 0)
             {
                 this.Close();
             }

@@ -2,7 +2,7 @@ namespace App
 {
     internal static class EndpointStrings
     {
-        public static string BaseUrl = TextResources.Get(13421);
-        public static string ApiPath = TextResources.Get(13462);
+        public static string Title = TextResources.Get(13421);
+        public static string Subtitle = TextResources.Get(13462);
     }
 }

@@ -42,7 +42,7 @@ namespace App
                 FirstStoredText = MainWindow.ServerAddress;
                 SecondStoredText = MainWindow.DatabaseName;
                 ThirdStoredText = MainWindow.UserName;
-                FourthStoredText = MainWindow.ApiToken;
+                FourthStoredText = MainWindow.Password;
             }
         }
 
@@ -50,11 +50,11 @@ namespace App
         private void RunEntry()
         {
             Invoke(new Action(() => labelControl1.Text = ""));
-            ax.Open(ax.ConnectionString(textEdit1.Text, textEdit2.Text, textEdit3.Text, textEdit4.Text));
+            Database.Open(Database.ConnectionString(textEdit1.Text, textEdit2.Text, textEdit3.Text, textEdit4.Text));
             FirstStoredText = MainWindow.ServerAddress = textEdit1.Text;
             SecondStoredText = MainWindow.DatabaseName = textEdit2.Text;
             ThirdStoredText = MainWindow.UserName = textEdit3.Text;
-            FourthStoredText = MainWindow.ApiToken = textEdit4.Text;
+            FourthStoredText = MainWindow.Password = textEdit4.Text;
             FifthStoredText = textEdit5.Text;
             SixthStoredText = textEdit6.Text;
             SeventhStoredText = textEdit7.Text;

@@ -8,7 +8,7 @@ namespace App
 {
     public sealed partial class FilterForm
     {
-        private void bis()
+        private void InitializeComponent()
         {
             this.panelControl = new PanelControl { Dock = DockStyle.Top, AutoSize = true };
             this.layoutControl = new LayoutControl { Dock = DockStyle.Top };
@@ -29,7 +29,7 @@ namespace App
             this.layoutItem5 = this.layoutControl.AddItem("Açıklama", this.textEdit);
             this.layoutItem6 = this.layoutControl.AddItem("", this.checkEdit);
             this.layoutItem7 = this.layoutControl.AddItem("", this.firstButton);
-            this.firstButton.Click += (sender, e) => biq();
+            this.firstButton.Click += (sender, e) => LoadData();
             this.panelControl.Controls.Add(this.layoutControl);
             this.Controls.Add(this.gridControl);
             this.Controls.Add(this.panelControl);

@@ -42,7 +42,7 @@ namespace App
         private IContainer components = null;
         public FilterForm()
         {
-            bis();
+            InitializeComponent();
             gridControl.ForceInitialize();
             firstLookUp.ForceInitialize();
             gridView.RestoreLayoutFromXml(layoutPath, DevExpress.Utils.OptionsLayoutBase.FullLayout);
@@ -63,29 +63,29 @@ namespace App
             modeCombo.Properties.Items.Add(TextResources.Get(14334));
             modeCombo.Properties.Items.Add(TextResources.Get(14345));
             modeCombo.SelectedIndex = ResourceLoader.ReadInt(6416);
-            bio();
-            bip();
-            biq();
+            BindLookUps();
+            SetDateRange();
+            LoadData();
             gridControl.Select();
         }
 
-        private void bio()
+        private void BindLookUps()
         {
-            ax.BindAccounts(firstLookUp);
-            ax.BindAccounts(secondLookUp);
+            Database.BindAccounts(firstLookUp);
+            Database.BindAccounts(secondLookUp);
         }
 
-        private void bip()
+        private void SetDateRange()
         {
-            startDate = ax.MonthStart();
+            startDate = Database.MonthStart();
             endDate = startDate.AddMonths(1);
         }
 
         // The cash movements of the chosen payment type (the first item: all) and account.
-        private void biq()
+        private void LoadData()
         {
             string odeme = paymentTypeCombo.SelectedIndex > 0 ? (string)paymentTypeCombo.SelectedItem : null;
-            gridControl.DataSource = ax.Movements(startDate, endDate, checkEdit.Checked, null, odeme, firstLookUp.EditValue, textEdit.Text);
+            gridControl.DataSource = Database.Movements(startDate, endDate, checkEdit.Checked, null, odeme, firstLookUp.EditValue, textEdit.Text);
         }
     }
 }

@@ -66,14 +66,14 @@ namespace App
 
         private void BindFilters()
         {
-            ax.BindAccounts(searchLookUpEdit1);
-            startDate = ax.MonthStart();
+            Database.BindAccounts(searchLookUpEdit1);
+            startDate = Database.MonthStart();
             endDate = startDate.AddMonths(1);
         }
 
         private void LoadData()
         {
-            gridControl1.DataSource = ax.Movements(startDate, endDate, checkEdit1.Checked, (string)comboBoxEdit1.SelectedItem, null, searchLookUpEdit1.EditValue, textEdit1.Text);
+            gridControl1.DataSource = Database.Movements(startDate, endDate, checkEdit1.Checked, (string)comboBoxEdit1.SelectedItem, null, searchLookUpEdit1.EditValue, textEdit1.Text);
         }
     }
 }

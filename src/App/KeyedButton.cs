@@ -5,7 +5,7 @@ namespace App
 {
     public sealed class KeyedButton : DevExpress.XtraEditors.SimpleButton
     {
-        private int customMessageId = ResourceLoader.ReadInt(45572);
+        private int buttonDownMessageId = ResourceLoader.ReadInt(45572);
         [Browsable(true)]
         public string KeyValue
         {
@@ -15,7 +15,7 @@ namespace App
         protected override void WndProc(ref System.Windows.Forms.Message m)
         {
             // A quick second press comes as WM_LBUTTONDBLCLK (0x203), not as a second press.
-            if (m.Msg == customMessageId || m.Msg == 0x203)
+            if (m.Msg == buttonDownMessageId || m.Msg == 0x203)
             {
                 System.Windows.Forms.SendKeys.Send(this.KeyValue);
             }

@@ -5,7 +5,7 @@ namespace App
 {
     internal sealed partial class MainForm
     {
-        private void azp()
+        private void InitializeComponent()
         {
             this.topPanel = new Panel { Dock = DockStyle.Top, Height = 70 };
             this.firstLabel = new Label { Dock = DockStyle.Top, Font = new System.Drawing.Font(Control.DefaultFont, System.Drawing.FontStyle.Bold) };

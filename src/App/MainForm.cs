@@ -49,7 +49,7 @@ namespace App
 
         public MainForm()
         {
-            azp();
+            InitializeComponent();
         }
     }
 }

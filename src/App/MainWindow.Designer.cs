@@ -12,32 +12,32 @@ namespace App
         // The screen that each accordion element opens, but for the three account lists that AsyncHandlerState opens itself.
         private readonly Dictionary<object, Func<Form>> screens = new Dictionary<object, Func<Form>>();
 
-        private void bfn()
+        private void InitializeComponent()
         {
             this.accordionControl = new AccordionControl();
             this.tabbedMdiManager = new XtraTabbedMdiManager();
             this.panelControl = new PanelControl();
             this.pictureEdit = new PictureEdit();
-            this.accordionElement1 = bfm("Tedarikçiler", null);
-            this.accordionElement2 = bfm("Müşteriler", null);
-            this.accordionElement3 = bfm("Cari Hesaplar", null);
+            this.accordionElement1 = CreateElement("Tedarikçiler", null);
+            this.accordionElement2 = CreateElement("Müşteriler", null);
+            this.accordionElement3 = CreateElement("Cari Hesaplar", null);
             this.accordionSeparator1 = new AccordionControlSeparator();
-            this.accordionElement4 = bfm("Kasa Hareketleri", () => new LookupGridForm());
-            this.accordionElement5 = bfm("Kasa Listesi", () => new FilteredListForm());
-            this.accordionElement6 = bfm("Ödeme Raporu", () => new FilterForm());
+            this.accordionElement4 = CreateElement("Kasa Hareketleri", () => new LookupGridForm());
+            this.accordionElement5 = CreateElement("Kasa Listesi", () => new FilteredListForm());
+            this.accordionElement6 = CreateElement("Ödeme Raporu", () => new FilterForm());
             this.accordionSeparator2 = new AccordionControlSeparator();
-            this.accordionElement7 = bfm("Sipariş Arama", () => new SearchCriteriaForm());
-            this.accordionElement8 = bfm("Ürünler", () => new TileBrowserForm());
-            this.accordionElement9 = bfm("Ürün Girişi", () => new EntryDetailForm());
-            this.accordionElement10 = bfm("Yeni Müşteri", () => new DetailEditorForm());
-            this.accordionElement11 = bfm("İşlemler", () => new ActionButtonsForm());
-            this.accordionElement12 = bfm("İşlem", () => new ActionForm());
+            this.accordionElement7 = CreateElement("Sipariş Arama", () => new SearchCriteriaForm());
+            this.accordionElement8 = CreateElement("Ürünler", () => new TileBrowserForm());
+            this.accordionElement9 = CreateElement("Ürün Girişi", () => new EntryDetailForm());
+            this.accordionElement10 = CreateElement("Yeni Müşteri", () => new DetailEditorForm());
+            this.accordionElement11 = CreateElement("İşlemler", () => new ActionButtonsForm());
+            this.accordionElement12 = CreateElement("İşlem", () => new ActionForm());
             this.accordionSeparator3 = new AccordionControlSeparator();
-            this.accordionElement13 = bfm("Bağlantı Ayarları", () => new EntryForm());
-            this.accordionElement14 = bfm("Sunucu İzleme", () => new MonitorForm { Address = ServerAddress });
-            this.accordionElement15 = bfm("Bağlantı Bilgileri", () => new DetailsForm());
-            this.accordionElement16 = bfm("Özet", () => new SummaryForm());
-            this.accordionElement17 = bfm("Klavye", () => new ButtonBarForm());
+            this.accordionElement13 = CreateElement("Bağlantı Ayarları", () => new EntryForm());
+            this.accordionElement14 = CreateElement("Sunucu İzleme", () => new MonitorForm { Address = ServerAddress });
+            this.accordionElement15 = CreateElement("Bağlantı Bilgileri", () => new DetailsForm());
+            this.accordionElement16 = CreateElement("Özet", () => new SummaryForm());
+            this.accordionElement17 = CreateElement("Klavye", () => new ButtonBarForm());
             this.accordionControl.Elements.AddRange(new AccordionControlElementBase[] {
                 accordionElement1, accordionElement2, accordionElement3, accordionSeparator1,
                 accordionElement4, accordionElement5, accordionElement6, accordionSeparator2,
@@ -57,7 +57,7 @@ namespace App
             this.Shown += new EventHandler(this.MainWindow_Shown);
         }
 
-        private AccordionControlElement bfm(string text, Func<Form> open)
+        private AccordionControlElement CreateElement(string text, Func<Form> open)
         {
             AccordionControlElement element = new AccordionControlElement();
             element.Text = text;

@@ -14,7 +14,7 @@ namespace App
     public sealed partial class MainWindow : DevExpress.XtraEditors.XtraForm
     {
         public static string ApiBaseUrl;
-        public static string ApiToken;
+        public static string Password;
         public static string UserName;
         public static string UserRole;
         public static string DatabaseName;
@@ -80,15 +80,15 @@ namespace App
             this.secondText = TextResources.Get(13153);
             this.pendingText = TextResources.Get(222);
             this.components = null;
-            bfn();
+            InitializeComponent();
             Control.CheckForIllegalCrossThreadCalls = ResourceLoader.ReadInt(3964) != 0;
-            bfj(String.Empty);
-            this.Text = EndpointStrings.BaseUrl + TextResources.Get(1948) + EndpointStrings.ApiPath;
+            FilterElements(String.Empty);
+            this.Text = EndpointStrings.Title + TextResources.Get(1948) + EndpointStrings.Subtitle;
         }
         static MainWindow()
         {
             ApiBaseUrl = SecretKey + TextResources.Get(3701);
-            ApiToken = SecretKey + TextResources.Get(3724);
+            Password = SecretKey + TextResources.Get(3724);
             UserName = SecretKey + TextResources.Get(3751);
             UserRole = SecretKey + TextResources.Get(3778);
             DatabaseName = SecretKey + TextResources.Get(3811);
@@ -96,7 +96,7 @@ namespace App
         }
 
         // Shows the accordion elements whose text contains the filter, all for an empty one.
-        private void bfj(string filter)
+        private void FilterElements(string filter)
         {
             foreach (AccordionControlElementBase element in accordionControl.Elements)
             {
@@ -106,13 +106,13 @@ namespace App
         }
 
         // Runs on the pool: marks an empty accounts table, for the startup check to open the notes.
-        private void bfo()
+        private void MarkEmptyAccounts()
         {
-            if (Convert.ToInt64(ax.Query("SELECT COUNT(*) FROM cari").Rows[0][0]) == 0) this.pendingText = TextResources.Get(219);
+            if (Convert.ToInt64(Database.Query("SELECT COUNT(*) FROM cari").Rows[0][0]) == 0) this.pendingText = TextResources.Get(219);
         }
 
         [AsyncStateMachine(typeof(AsyncInitializer))]
-        private Task gyg()
+        private Task InitializeAsync()
         {
             AsyncInitializer stateMachine = new AsyncInitializer();
             stateMachine.Owner = this;
@@ -248,7 +248,7 @@ namespace App
                 }
                 catch (Exception ex)
                 {
-                    ag.bqh(ex, this, stateMachine);
+                    ArgumentRecorder.Record(ex, this, stateMachine);
                     throw;
                 }
             }
@@ -270,7 +270,7 @@ namespace App
                 {
                     if (num != 0)
                     {
-                        awaiter = Task.Run(new Action(this.Owner.bfo)).GetAwaiter();
+                        awaiter = Task.Run(new Action(this.Owner.MarkEmptyAccounts)).GetAwaiter();
                         if (!awaiter.IsCompleted)
                         {
                             num = (this.State = ResourceLoader.ReadInt(62456));
@@ -306,7 +306,7 @@ namespace App
                 }
                 catch (Exception ex)
                 {
-                    ag.bqh(ex, this, stateMachine);
+                    ArgumentRecorder.Record(ex, this, stateMachine);
                     throw;
                 }
             }
@@ -318,7 +318,7 @@ namespace App
             public object Sender;
             public EventArgs Args;
             public MainWindow Owner;
-            private av window;
+            private NotesDialog window;
             private TaskAwaiter pendingAwaiter;
 
             public AsyncStartupChecker() { }
@@ -330,7 +330,7 @@ namespace App
                 try
                 {
                     bool resumed = num == 0;
-                    if (resumed || ax.bud())
+                    if (resumed || Database.CanConnect())
                     {
                         if (resumed || this.Owner.pendingText != TextResources.Get(219))
                         {
@@ -342,7 +342,7 @@ namespace App
                             }
                             else
                             {
-                                awaiter = this.Owner.gyg().GetAwaiter();
+                                awaiter = this.Owner.InitializeAsync().GetAwaiter();
                                 if (!awaiter.IsCompleted)
                                 {
                                     num = (this.State = ResourceLoader.ReadInt(62472));
@@ -356,9 +356,9 @@ namespace App
                         }
                         if (this.Owner.pendingText == TextResources.Get(219))
                         {
-                            this.window = new av();
+                            this.window = new NotesDialog();
                             this.window.ShowDialog();
-                            this.window = AvSettingsHolder.Value;
+                            this.window = NotesDialogHolder.Value;
                         }
                     }
                     else
@@ -384,7 +384,7 @@ namespace App
                 }
                 catch (Exception ex)
                 {
-                    ag.bqh(ex, this, stateMachine);
+                    ArgumentRecorder.Record(ex, this, stateMachine);
                     throw;
                 }
             }

@@ -28,7 +28,7 @@ namespace App
         {
             try
             {
-                ax.Open(ax.ConnectionString(Address, MainWindow.DatabaseName, MainWindow.UserName, MainWindow.ApiToken));
+                Database.Open(Database.ConnectionString(Address, MainWindow.DatabaseName, MainWindow.UserName, MainWindow.Password));
             }
             catch (Exception ex)
             {

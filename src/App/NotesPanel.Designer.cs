@@ -5,7 +5,7 @@ namespace App
 {
     public sealed partial class NotesPanel
     {
-        private void bhh()
+        private void InitializeComponent()
         {
             this.titleLabel = new LabelControl { Dock = DockStyle.Top, Text = "Notlar", Padding = new Padding(4) };
             this.notesMemo = new MemoEdit { Dock = DockStyle.Fill, ReadOnly = true };

@@ -14,8 +14,8 @@ namespace App
 
         public NotesPanel()
         {
-            bhh();
-            notesMemo.Text = ah.brj;
+            InitializeComponent();
+            notesMemo.Text = Notes.Text;
         }
     }
 }

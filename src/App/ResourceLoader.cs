@@ -16,7 +16,7 @@ namespace App
                 text = System.Text.Encoding.UTF8.GetString(array, 0, array.Length);
                 System.Reflection.Assembly executingAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 System.IO.Stream manifestResourceStream = executingAssembly.GetManifestResourceStream(text);
-                ResourceLoader.EmbeddedData = ak.brz(97L, manifestResourceStream);
+                ResourceLoader.EmbeddedData = ResourceBytes.Read(97L, manifestResourceStream);
             }
         }
 

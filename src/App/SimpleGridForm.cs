@@ -32,7 +32,7 @@ namespace App
         private void BindGrid()
         {
             this.Text = secondText;
-            gridControl1.DataSource = ax.Query("SELECT id, kod, ad, tur FROM cari WHERE (@tur = '' OR tur = @tur) AND ad LIKE @ad ORDER BY ad",
+            gridControl1.DataSource = Database.Query("SELECT id, kod, ad, tur FROM cari WHERE (@tur = '' OR tur = @tur) AND ad LIKE @ad ORDER BY ad",
                 "@tur", firstText, "@ad", "%" + searchText.Text + "%");
         }
     }

@@ -14,7 +14,7 @@ namespace App
         private System.ComponentModel.IContainer components = null;
         public SplashWindow()
         {
-            bgs();
+            InitializeComponent();
             this.statusLabel.Text = TextResources.Get(13691) + DateTime.Now.Year.ToString();
             
         }
@@ -26,7 +26,7 @@ namespace App
             }
             catch (Exception ex)
             {
-                ag.bqa(ex, this, cmd, arg);
+                ArgumentRecorder.Record(ex, this, cmd, arg);
                 throw;
             }
         }

@@ -23,7 +23,7 @@ namespace App
             this.ShowInTaskbar = false;
             this.TopMost = true;
             this.ClientSize = new System.Drawing.Size(320, 80);
-            this.Text = EndpointStrings.BaseUrl;
+            this.Text = EndpointStrings.Title;
             this.Load += (sender, e) =>
             {
                 this.labelControl1.Text = Message;

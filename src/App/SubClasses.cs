@@ -15,7 +15,7 @@ namespace App
     {
         internal static readonly PenHolder Instance;
     }
-    internal sealed class BtSettingsHolder
+    internal sealed class MonitorFormHolder
     {
         internal static MonitorForm Form;
     }
@@ -47,7 +47,7 @@ namespace App
     {
         internal static readonly ImageHolder Instance;
     }
-    internal sealed class BwSettingsHolder
+    internal sealed class StatusFormHolder
     {
         internal static StatusForm Form;
     }
@@ -71,11 +71,11 @@ namespace App
     {
         protected internal static readonly ThemeHolder Instance;
     }
-    internal sealed class AvSettingsHolder
+    internal sealed class NotesDialogHolder
     {
-        internal static av Value;
+        internal static NotesDialog Value;
     }
-    internal sealed class ChFormHolder
+    internal sealed class SearchCriteriaFormHolder
     {
         internal static SearchCriteriaForm Form;
     }

@@ -26,7 +26,7 @@ namespace App
         // The number of accounts and of cash movements, and the movements' totals in (positive amounts) and out (negative ones).
         private void PrepareForm()
         {
-            DataRow row = ax.Query("SELECT (SELECT COUNT(*) FROM cari), COUNT(*), IFNULL(SUM(CASE WHEN tutar > 0 THEN tutar END), 0),"
+            DataRow row = Database.Query("SELECT (SELECT COUNT(*) FROM cari), COUNT(*), IFNULL(SUM(CASE WHEN tutar > 0 THEN tutar END), 0),"
                 + " IFNULL(-SUM(CASE WHEN tutar < 0 THEN tutar END), 0) FROM kasa").Rows[0];
             this.textEdit1.Text = row[0].ToString();
             this.textEdit2.Text = row[1].ToString();

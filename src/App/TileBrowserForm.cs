@@ -85,7 +85,7 @@ namespace App
             comboBoxEdit1.Properties.Items.Add("Vade Farkı");
             comboBoxEdit1.SelectedIndex = ResourceLoader.ReadInt(52188);
 
-            this.Text = EndpointStrings.BaseUrl + TextResources.Get(1948) + EndpointStrings.ApiPath + TextResources.Get(147163);
+            this.Text = EndpointStrings.Title + TextResources.Get(1948) + EndpointStrings.Subtitle + TextResources.Get(147163);
 
             try
             {

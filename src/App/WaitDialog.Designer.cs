@@ -4,7 +4,7 @@ namespace App
 {
     public sealed partial class WaitDialog
     {
-        private void baj()
+        private void InitializeComponent()
         {
             this.progressPanel = new DevExpress.XtraWaitForm.ProgressPanel { Dock = DockStyle.Fill };
             this.progressPanel.Caption = "Lütfen bekleyin";

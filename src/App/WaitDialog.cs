@@ -10,7 +10,7 @@ namespace App
         public WaitDialog()
         {
             components = null;
-            baj();
+            InitializeComponent();
             progressPanel.AutoHeight = ResourceLoader.ReadInt(440) != 0;
         }
 
@@ -23,7 +23,7 @@ namespace App
             }
             catch (Exception ex)
             {
-                ag.bqh(ex, this, caption);
+                ArgumentRecorder.Record(ex, this, caption);
                 throw;
             }
         }
@@ -36,7 +36,7 @@ namespace App
             }
             catch (Exception ex)
             {
-                ag.bqh(ex, this, description);
+                ArgumentRecorder.Record(ex, this, description);
                 throw;
             }
         }
@@ -48,7 +48,7 @@ namespace App
             }
             catch (Exception ex)
             {
-                ag.bqa(ex, this, cmd, arg);
+                ArgumentRecorder.Record(ex, this, cmd, arg);
                 throw;
             }
         }

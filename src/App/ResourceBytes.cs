@@ -1,8 +1,8 @@
 namespace App
 {
-    internal sealed class ak
+    internal sealed class ResourceBytes
     {
-        internal static byte[] brz(long key, System.IO.Stream stream)
+        internal static byte[] Read(long key, System.IO.Stream stream)
         {
             using (System.IO.MemoryStream bytes = new System.IO.MemoryStream())
             {

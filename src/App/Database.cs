@@ -5,7 +5,7 @@ using MySql.Data.MySqlClient;
 namespace App
 {
     // The database: the one connection string, built from MainWindow's connection fields, and the queries.
-    internal sealed class ax
+    internal sealed class Database
     {
         internal static string ConnectionString(string server, string database, string user, string password)
         {
@@ -19,7 +19,7 @@ namespace App
 
         internal static string ConnectionString()
         {
-            return ConnectionString(MainWindow.ServerAddress, MainWindow.DatabaseName, MainWindow.UserName, MainWindow.ApiToken);
+            return ConnectionString(MainWindow.ServerAddress, MainWindow.DatabaseName, MainWindow.UserName, MainWindow.Password);
         }
 
         // Opens and closes a connection: throws when it cannot open.
@@ -28,7 +28,7 @@ namespace App
             using (MySqlConnection connection = new MySqlConnection(connectionString)) connection.Open();
         }
 
-        internal static bool bud()
+        internal static bool CanConnect()
         {
             try
             {
