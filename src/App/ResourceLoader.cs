@@ -14,9 +14,7 @@ namespace App
                 string text = "SEVZxZ4l";
                 byte[] array = Convert.FromBase64String(text);
                 text = System.Text.Encoding.UTF8.GetString(array, 0, array.Length);
-                System.Reflection.Assembly executingAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-                System.IO.Stream manifestResourceStream = executingAssembly.GetManifestResourceStream(text);
-                ResourceLoader.EmbeddedData = ResourceBytes.Read(97L, manifestResourceStream);
+                ResourceLoader.EmbeddedData = ResourceBytes.Read(97L, System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(text));
             }
         }
 
